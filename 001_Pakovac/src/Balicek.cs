@@ -50,7 +50,7 @@ namespace Pakovac
             {
                 // Keeps just the file name, so files with the same name in different subfolders
                 // produce entries that find and delete cannot tell apart.
-                string meno = suboro.Remove(0, suboro.LastIndexOf("\\") + 1);
+                string meno = Path.GetFileName(suboro);
                 this.PridajZaznam(new Zaznam(meno, File.ReadAllBytes(suboro)));
             }
         }

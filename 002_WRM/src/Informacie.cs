@@ -309,10 +309,10 @@ namespace WRM
                         if (vek_do == -1 || jazdec.vek <= vek_do)
                         {
                             // konttrola zmluvy
-                            if (zmluva != ZmluvaStav.Vsetci)
+                            if (zmluva != ZmluvaStav.Vsetky)
                             {
                                 // The contract check uses the rok argument, not the current year
-                                // from konstanty. Any ZmluvaStav other than Vsetci, Bez and
+                                // from konstanty. Any ZmluvaStav other than Vsetky, Bez and
                                 // Konciaca adds no driver.
                                 z1 = VratZ1PodlaPodmienky1(jazdec.id, rok);
 
