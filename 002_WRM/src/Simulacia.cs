@@ -1369,7 +1369,7 @@ namespace WRM
                     // The loop below steps back over teams with equal points so that tied teams
                     // share the place of the first team in the tie. The comment above gives the
                     // intended example.
-                    for (i = pomocnaPrvych; i > 1; i--)
+                    for (i = pomocnaPrvych; i > 0; i--)
                     {
                         if (Vypocty.VypocitajBodyStajne(stajneAll[i].id, Aplikacia.db.konstanty[0].rok) != Vypocty.VypocitajBodyStajne(stajneAll[i - 1].id, Aplikacia.db.konstanty[0].rok)) break;
                         aktualUmiestnenie--;

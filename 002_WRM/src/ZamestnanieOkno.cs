@@ -16,7 +16,6 @@ namespace WRM {
 		private int umiestnenie;
 		private bool uspech;
 		private List<Stajna> ponuky;
-		private bool zapisane = false;
 		// rb2..rb6 and labSeria2..labSeria6 in slot order; rb1 is "stay with the current team".
 		private RadioButton[] rbPonuky;
 		private Label[] labPonuky;
@@ -32,7 +31,7 @@ namespace WRM {
 			kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
 			umiestnenie = VratKonecneUmiestnenie();
 			uspech = JeUspech(umiestnenie);
-			ponuky = VratPonuky(uspech);
+			ponuky = Vypocty.VypocitajStajnePreZamestnanie(uspech);
 
 			// 721 / 722: #1# = final place, #2# = the board's target place.
 			labText1.Text = Aplikacia.jazyk.VratVetu(uspech ? 721 : 722)
@@ -89,20 +88,6 @@ namespace WRM {
 		}
 
 		/// <summary>
-		/// Teams offering the manager a job. Vypocty.VypocitajStajnePreZamestnanie throws
-		/// ArgumentOutOfRangeException (rnd.Next(1, 0)) when no team is left after it removes the
-		/// current one; that case means "no offers".
-		/// </summary>
-		public static List<Stajna> VratPonuky(bool uspech) {
-			try {
-				return Vypocty.VypocitajStajnePreZamestnanie(uspech);
-			}
-			catch (ArgumentOutOfRangeException) {
-				return new List<Stajna>();
-			}
-		}
-
-		/// <summary>
 		/// Adds the manager's Kariera row for the next season with the given team and that team's
 		/// series.
 		/// </summary>
@@ -117,27 +102,6 @@ namespace WRM {
 			return k;
 		}
 
-		public int Umiestnenie {
-			get { return umiestnenie; }
-		}
-		public bool Uspech {
-			get { return uspech; }
-		}
-		/// <summary>
-		/// The offers as returned by VratPonuky (only the first five are shown).
-		/// </summary>
-		public List<Stajna> Ponuky {
-			get { return ponuky; }
-		}
-
-		/// <summary>
-		/// Checks the option: -1 = stay with the current team, 0 to 4 = that offer slot.
-		/// </summary>
-		public void VyberPonuku(int index) {
-			if (index < 0) rb1.Checked = true;
-			else rbPonuky[index].Checked = true;
-		}
-
 		/// <summary>
 		/// Id of the team of the checked option; the current team unless a shown offer is checked.
 		/// </summary>
@@ -146,16 +110,6 @@ namespace WRM {
 				if (rbPonuky[i].Checked) return ponuky[i].id;
 			}
 			return kariera.stajna;
-		}
-
-		/// <summary>
-		/// The close path: adds the next season's Kariera row for the chosen team. Runs once; later
-		/// calls return null and add nothing.
-		/// </summary>
-		public Kariera UkonciVyber() {
-			if (zapisane) return null;
-			zapisane = true;
-			return PridajKarieru(VybranaStajna());
 		}
 
 		private void picT1_MouseEnter(object sender, EventArgs e) {
@@ -171,7 +125,7 @@ namespace WRM {
 		/// Both picT1 and the window's [X] end here, so the row is added on either path.
 		/// </summary>
 		private void ZamestnanieOkno_FormClosed(object sender, FormClosedEventArgs e) {
-			UkonciVyber();
+			PridajKarieru(VybranaStajna());
 		}
 
 		protected override void Dispose(bool disposing) {
