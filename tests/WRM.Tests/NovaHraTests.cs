@@ -6,13 +6,49 @@ namespace WRM.Tests
     public class NovaHraTests
     {
         [Fact]
-        public void NewGameReachesMailHub()
+        public void NewGameLoadsTheDatabaseAndReachesTheMailHubWithTheWelcomeMail()
         {
-            Hra.NovaHra();
+            Hra.NovaHra(1, 2, 16);
             Assert.True(Aplikacia.frmMail.Visible);
-            Assert.Single(Aplikacia.db.uzivatelia);
-            Assert.Equal("Jozef", Aplikacia.db.uzivatelia[0].meno);
             Assert.Empty(Hra.spravy);
+            Kariera kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
+            Assert.Equal("Jozef", Aplikacia.db.uzivatelia[0].meno);
+            Assert.Equal(Aplikacia.db.serie[1].id, kariera.seria);
+            Assert.Equal(Informacie.VratStajnePodlaPodmienky(kariera.seria).Count, 3);
+            Assert.Contains(Aplikacia.db.novinky, n => n.text_novinky.Contains("Jozef") && n.text_novinky.Contains("16"));
+            // Language-id columns are translated at load, picture columns come from the package.
+            Assert.Equal("Slovensko", Informacie.VratStatPodlaPodmienky(1).meno);
+            Assert.Equal("Lek", Aplikacia.db.zamestanie[0].skratka);
+            Assert.NotNull(Aplikacia.db.stajne[0].fotka);
+        }
+
+        [Fact]
+        public void LoaderShowsFullProgress()
+        {
+            Hra.Priprav();
+            Aplikacia.db = new Databaza();
+            Label info = new Label();
+            ProgressBar stav = new ProgressBar();
+            Aplikacia.db.NahrajDatabazu(info, stav);
+            Assert.Equal("100%", info.Text);
+            Assert.Equal(100, stav.Value);
+            Assert.Equal(6, Aplikacia.db.bodovanie.Count);
+        }
+
+        [Fact]
+        public void UdajeWithAnEmptyNameOnlyPutsTheCursorBack()
+        {
+            Hra.Priprav();
+            Aplikacia.db = new Databaza();
+            Aplikacia.db.NahrajDatabazu(new Label(), new ProgressBar());
+            Udaje udaje = new Udaje(Aplikacia.db.serie[0], Aplikacia.db.stajne[0]);
+            udaje.Show();
+            Hra.Pole<TextBox>(udaje, "tbPriezvisko").Text = "Mrkvicka";
+            Hra.Klikni(udaje, "picT1_Click");
+            Assert.True(Hra.Pole<TextBox>(udaje, "tbMeno").Focused);
+            Assert.Empty(Aplikacia.db.uzivatelia);
+            Assert.Empty(Hra.spravy);
+            udaje.Dispose();
         }
     }
 }
