@@ -32,14 +32,9 @@ namespace WRM {
 
 			// Current team = the career row of the current season.
 			Kariera aktualna = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
-			if (aktualna != null) {
-				Stajna stajna = Informacie.VratStajnuPodlaPodmienky1(aktualna.stajna);
-				labStajna.Text = stajna.meno;
-				picStajna.Image = stajna.fotka;
-			}
-			else {
-				labStajna.Text = "";
-			}
+			Stajna aktualna_stajna = Informacie.VratStajnuPodlaPodmienky1(aktualna.stajna);
+			labStajna.Text = aktualna_stajna.meno;
+			picStajna.Image = aktualna_stajna.fotka;
 
 			// The columns are NotSortable, so rows are added already sorted. A copy is sorted, so
 			// the order of Aplikacia.db.kariera stays as it is.
