@@ -325,9 +325,9 @@ namespace WRM
                                 {
                                     if (z1 != null)
                                     {
-                                        // A contract counts as ending only when its dlzka is
-                                        // exactly 1, whatever its start year.
-                                        if (z1.dlzka == 1)
+                                        // A contract counts as ending when rok is its last
+                                        // season.
+                                        if (z1.start + z1.dlzka - rok == 1)
                                             jazdci.Add(jazdec);
                                     }
                                 }

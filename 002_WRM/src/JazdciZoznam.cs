@@ -747,7 +747,7 @@ namespace WRM
 		{
 			CentralUI.T13_Click(labUzivatel1, picUzivatel, labUzivatel2, labPeniaze, labKalendar, labTB);
 			// Reloads the grid after CentralUI.T13_Click, which is handed the header labels.
-			NahrajJazdcov(filter_stat, filter_vek_od, filter_vek_do, ZmluvaStav.Vsetky);
+			NahrajJazdcov(filter_stat, filter_vek_od, filter_vek_do, filter_zmluva);
 		}
 		#endregion
 
@@ -885,7 +885,7 @@ namespace WRM
 			Jazdec jazdec1 = Informacie.VratJazdcaPodlaPodmienky((int)dataGridView.SelectedRows[0].Cells[0].Value);
 			// A driver with koniec above 0 can be offered a contract only while the viewed season
 			// is the current year.
-			if(jazdec1.koniec > 0 && rok != Aplikacia.db.konstanty[0].rok)
+			if(jazdec1.koniec > 0 && rok != 0)
 			{
 				menuItem4.Visible = false;
 				stripSeparator1.Visible = false;
