@@ -74,9 +74,9 @@ namespace WRM
 
             // Vytvori sa novinka a prida sa do hernej databazy.
             Novinka n = new Novinka();
-            // The id is one more than the current count, so appended news gets ids 1, 2, 3 and so
-            // on.
-            n.id = Aplikacia.db.novinky.Count + 1;
+            // The id is one more than the highest id, so it stays unique after a mail is deleted.
+            n.id = 1;
+            foreach (Novinka m in Aplikacia.db.novinky) if (m.id >= n.id) n.id = m.id + 1;
             n.nadpis = nadpis;
             n.typ = typ;
             n.text_novinky = text;

@@ -48,9 +48,9 @@ namespace WRM.Tests
         }
 
         // From the main menu through DBLoader, Vyber and Udaje to the mail hub, as a new player does.
-        public static void NovaHra(int seria = 0, int stajna = 0, int vek = 25)
+        public static void NovaHra(int seria = 0, int stajna = 0, int vek = 25, string jazyk = "svk")
         {
-            Priprav();
+            Priprav(jazyk);
             Aplikacia.frmHlavneMenu = new HlavneMenu();
             Aplikacia.frmHlavneMenu.Show();
             Klikni(Aplikacia.frmHlavneMenu, "picT1_Click");
@@ -77,6 +77,19 @@ namespace WRM.Tests
         public static void PriSprave(DialogResult odpoved)
         {
             odpovede.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = odpoved));
+        }
+
+        // Answers the next file dialog (Mono shows it as a CommonDialog+DialogForm): types subor as
+        // the file name and presses Save/Open; subor null presses Cancel.
+        public static void PriSubore(string subor)
+        {
+            odpovede.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "DialogForm", f =>
+            {
+                FileDialog dialog = Pole<FileDialog>(f, "owner");
+                FieldInfo pole(string meno) => typeof(FileDialog).GetField(meno, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (subor != null) ((ComboBox)pole("fileNameComboBox").GetValue(dialog)).Text = subor;
+                ((Button)pole(subor != null ? "openSaveButton" : "cancelButton").GetValue(dialog)).PerformClick();
+            }));
         }
 
         static void Odpovedaj()
