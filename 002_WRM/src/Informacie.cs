@@ -525,7 +525,7 @@ namespace WRM
                 if (z2 == null)
                 {
                     // A typ of 0 lists sponsors flagged hlavny, and any other typ lists those
-                    // flagged jazdecky. The flag must equal 1 exactly.
+                    // flagged normalny. The flag must equal 1 exactly.
                     if(typ == 0)
                     {
                         if (sp.hlavny == 1)
@@ -533,7 +533,7 @@ namespace WRM
                     }
                     else
                     {
-                        if (sp.jazdecky == 1)
+                        if (sp.normalny == 1)
                             sponzori.Add(sp);
                     }
                 }
