@@ -390,7 +390,12 @@ INSERT INTO z1 (id, stajna, jazdec, pozicia, start, dlzka, plat, za_bod, dom_a_a
 INSERT INTO sponzor (id, meno, fotka, stat, kvalita, hlavny, normalny, jazdecky) VALUES
   (1, 'Norvia Finance', 'sponzor_1.png', 2, 10, 1, 0, 0),
   (2, 'Kaldera Drinks', 'sponzor_2.png', 4, 10, 0, 1, 0),
-  (3, 'Pixeltrek Mobile', 'sponzor_3.png', 1, 10, 0, 0, 1);
+  (3, 'Pixeltrek Mobile', 'sponzor_3.png', 1, 10, 0, 0, 1),
+  (4, 'Halvard Insurance', 'sponzor_4.png', 3, 12, 1, 0, 0),
+  (5, 'Tatran Steel', 'sponzor_5.png', 1, 8, 1, 0, 0),
+  (6, 'Mlynar Foods', 'sponzor_6.png', 2, 9, 0, 1, 0),
+  (7, 'Velox Logistics', 'sponzor_7.png', 3, 11, 0, 1, 0),
+  (8, 'Brezina Bank', 'sponzor_8.png', 4, 7, 0, 1, 0);
 
 -- Series 1 drivers: quality 40 of 80, series 2 drivers: quality 24 of 80.
 INSERT INTO atributy (id, jazdec, rychlost, predbiehanie, spolahlivost, testovanie, potencial) VALUES

@@ -44,6 +44,14 @@ namespace WRM.Tests
             return null;
         }
 
+        // The sponsor of the list's first row; only interested sponsors (3) are listed.
+        static Sponzor Zoznamu(SponzoriZoznam zoznam)
+        {
+            Sponzor s = Informacie.VratSponzoraPodlaPodmienky1((int)Hra.Pole<DataGridView>(zoznam, "dataGridView").Rows[0].Cells[0].Value);
+            Assert.Equal(3, s.zaujem);
+            return s;
+        }
+
         static void DalsiRok(Form okno) => Hra.Pole<ComboBox>(okno, "cbRok").SelectedIndex = 1;
 
         // Sponsor interest drifts by −1/0/+1 each round after round 1 (Simulacia, called from
@@ -126,7 +134,8 @@ namespace WRM.Tests
             Hra.Klikni(okno, "menuItem2_Click");
             Assert.True(okno.IsDisposed);
             SponzoriZoznam zoznam = Otvorene<SponzoriZoznam>();
-            Assert.Equal(titulny.meno, Bunka(zoznam, "dataGridView", 0, 1));
+            titulny = Zoznamu(zoznam);
+            Assert.Equal(1, titulny.hlavny);
 
             PravyKlik(zoznam, "dataGridView", 0);
             Assert.True(Ponuka(zoznam, "menuItem2"));
@@ -180,7 +189,7 @@ namespace WRM.Tests
             PravyKlik(okno, "dataGridView2", 1, "dataGridView2_MouseDown");
             Hra.Klikni(okno, "menuItem2_Click");
             zoznam = Otvorene<SponzoriZoznam>();
-            Assert.Equal(dalsi.meno, Bunka(zoznam, "dataGridView", 0, 1));
+            Assert.Equal(1, Zoznamu(zoznam).normalny);
             PravyKlik(zoznam, "dataGridView", 0);
             int zmluv = Aplikacia.db.z2.Count;
             Hra.PriSprave(DialogResult.Yes);
