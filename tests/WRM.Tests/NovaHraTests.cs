@@ -14,7 +14,7 @@ namespace WRM.Tests
             Kariera kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
             Assert.Equal("Jozef", Aplikacia.db.uzivatelia[0].meno);
             Assert.Equal(Aplikacia.db.serie[1].id, kariera.seria);
-            Assert.Equal(Informacie.VratStajnePodlaPodmienky(kariera.seria).Count, 3);
+            Assert.Equal(3, Informacie.VratStajnePodlaPodmienky(kariera.seria).Count);
             Assert.Contains(Aplikacia.db.novinky, n => n.text_novinky.Contains("Jozef") && n.text_novinky.Contains("16"));
             // Language-id columns are translated at load, picture columns come from the package.
             Assert.Equal("Slovensko", Informacie.VratStatPodlaPodmienky(1).meno);

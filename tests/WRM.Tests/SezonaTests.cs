@@ -97,6 +97,20 @@ namespace WRM.Tests
         }
 
         [Fact]
+        public void TeamTiedWithTheLeaderIsPaidForFirstPlace()
+        {
+            // Nobody has points yet, so Bohemia Velocity (second in its series) shares first place.
+            Hra.NovaHra(0, 1);
+            Stajna moja = Informacie.VratStajnuPodlaPodmienky1(Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok).stajna);
+            Assert.Equal(1, Informacie.VratStajnePodlaPodmienky(moja.seria).IndexOf(moja));
+            Financie f = Informacie.VratFinanciePodlaPodmienky(moja.financie);
+            int pred = f.stav;
+            Simulacia.PeniazeZaVysledneUmiestnenie();
+            Seria seria = Informacie.VratSeriuPodlaPodmienky(moja.seria);
+            Assert.Equal(Aplikacia.db.ekonomika[0].umiestnenie_miesto * seria.kvalita / 20, f.stav - pred);
+        }
+
+        [Fact]
         public void BoardSatisfiedWhenTargetReachedAndClosedDialogKeepsTeam()
         {
             MonopostyOkno okno = HrajDoPoslednehoKola();
