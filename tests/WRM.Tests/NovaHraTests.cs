@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +22,36 @@ namespace WRM.Tests
             Assert.Equal("Slovensko", Informacie.VratStatPodlaPodmienky(1).meno);
             Assert.Equal("Lek", Aplikacia.db.zamestanie[0].skratka);
             Assert.NotNull(Aplikacia.db.stajne[0].fotka);
+        }
+
+        [Fact]
+        public void VyberStepsThroughBothSeriesAndTheirTeams()
+        {
+            Hra.Priprav();
+            Aplikacia.frmHlavneMenu = new HlavneMenu();
+            Aplikacia.frmHlavneMenu.Show();
+            Hra.Klikni(Aplikacia.frmHlavneMenu, "picT1_Click");
+            Vyber vyber = Aplikacia.frmVyber;
+            MouseEventArgs klik = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            List<string> videne = new List<string>();
+            for (int s = 0; s < 2; s++)
+            {
+                for (int t = 0; t < 3; t++)
+                {
+                    videne.Add(Hra.Pole<Label>(vyber, "labSeria").Text + "/" + Hra.Pole<Label>(vyber, "labStajna").Text);
+                    Assert.NotNull(Hra.Pole<PictureBox>(vyber, "picStajna").Image);
+                    Assert.NotNull(Hra.Pole<PictureBox>(vyber, "picKvalita2").Image);
+                    Hra.Volaj(vyber, "picVpravo2_Click", null, klik);
+                }
+                Assert.NotNull(Hra.Pole<PictureBox>(vyber, "picSeria").Image);
+                Hra.Volaj(vyber, "picVpravo1_Click", null, klik);
+            }
+            // Both series with all their teams, the better series first; the arrows wrap around.
+            Assert.Equal(6, videne.Distinct().Count());
+            Assert.StartsWith(Aplikacia.db.serie[0].meno, videne[0]);
+            Assert.True(Aplikacia.db.serie[0].kvalita > Aplikacia.db.serie[1].kvalita);
+            Assert.Equal(videne[0], Hra.Pole<Label>(vyber, "labSeria").Text + "/" + Hra.Pole<Label>(vyber, "labStajna").Text);
+            Assert.Empty(Hra.spravy);
         }
 
         [Fact]
