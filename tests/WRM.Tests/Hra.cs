@@ -137,6 +137,27 @@ namespace WRM.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        // A click inside a picture button (the side and bottom buttons test the click against a mask).
+        public static void Tlacidlo(Form okno, string pic)
+        {
+            Volaj(okno, pic + "_Click", okno.Controls.Find(pic, true)[0], new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+        }
+
+        // Answers the race round's dialogs: the first driver in the first car, quick simulation, results.
+        public static void PriZavode()
+        {
+            PriOkne<JazdciNastavenie>(j =>
+            {
+                Pole<ComboBox>(j, "cbJazdec").SelectedIndex = 0;
+                Pole<ComboBox>(j, "cbMonopost").SelectedIndex = 0;
+                Klikni(j, "picT1_Click");
+            });
+            // Its OK runs the race and opens the results modally, so it is clicked from the dialog's
+            // own loop: the answering timer does not tick again inside its own tick.
+            PriOkne<VyberTypuZavodu>(v => v.BeginInvoke((Action)(() => Klikni(v, "picT1_Click"))));
+            PriOkne<VysledkyZavodu>(v => Klikni(v, "picT1_Click"));
+        }
+
         // Calls a click handler of a form, as a click on its control does.
         public static void Klikni(Form okno, string handler)
         {

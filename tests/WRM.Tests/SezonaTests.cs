@@ -13,31 +13,18 @@ namespace WRM.Tests
         static Kariera Kariera(int rok) { return Aplikacia.db.kariera.Find(x => x.rok == rok); }
 
         // A side button of a game screen, clicked on its black hit-test mask.
-        static void Tlacidlo(Form okno, string pic)
-        {
-            Hra.Volaj(okno, pic + "_Click", okno.Controls.Find(pic, true)[0], new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-        }
-
         // New game, one car built, rounds 1 and 2 passed, the round-3 race run with one seat,
         // so the last round (4) is the current one. Returns the cars screen it plays from.
         static MonopostyOkno HrajDoPoslednehoKola()
         {
             Hra.NovaHra();
-            Tlacidlo(Aplikacia.frmMail, "picT4");
+            Hra.Tlacidlo(Aplikacia.frmMail, "picT4");
             MonopostyOkno okno = Aplikacia.frmMonoposty;
             Hra.PriSprave(DialogResult.Yes);
             Hra.Klikni(okno, "menuItem2_Click");
             Hra.Klikni(okno, "picT13_Click");
             Hra.Klikni(okno, "picT13_Click");
-            Hra.PriOkne<JazdciNastavenie>(j =>
-            {
-                Hra.Pole<ComboBox>(j, "cbJazdec").SelectedIndex = 0;
-                Hra.Pole<ComboBox>(j, "cbMonopost").SelectedIndex = 0;
-                Hra.Klikni(j, "picT1_Click");
-            });
-            // The click opens the results dialog, so it runs from the dialog's own loop.
-            Hra.PriOkne<VyberTypuZavodu>(v => v.BeginInvoke((Action)(() => Hra.Klikni(v, "picT1_Click"))));
-            Hra.PriOkne<VysledkyZavodu>(v => Hra.Klikni(v, "picT1_Click"));
+            Hra.PriZavode();
             Hra.Klikni(okno, "picT13_Click");
             return okno;
         }
@@ -89,7 +76,7 @@ namespace WRM.Tests
             Form obrazovka = okno;
             for (int i = 0; i < 9; i++)
             {
-                Tlacidlo(obrazovka, "picT" + (i + 1));
+                Hra.Tlacidlo(obrazovka, "picT" + (i + 1));
                 obrazovka = obrazovky[i]();
                 Assert.True(obrazovka.Visible);
                 Assert.Equal(hlavicka, Hra.Pole<Label>(obrazovka, "labUzivatel2").Text);

@@ -38,16 +38,7 @@ namespace WRM.Tests
             TabulkyOkno okno = Aplikacia.frmTabulky;
             Hra.Klikni(okno, "picT13_Click");
             Hra.Klikni(okno, "picT13_Click");
-            Hra.PriOkne<JazdciNastavenie>(j =>
-            {
-                Hra.Pole<ComboBox>(j, "cbJazdec").SelectedIndex = 0;
-                Hra.Pole<ComboBox>(j, "cbMonopost").SelectedIndex = 0;
-                Hra.Klikni(j, "picT1_Click");
-            });
-            // Its OK runs the race and opens the results modally: clicked after this answer returns, so
-            // the answering timer can close the results dialog too.
-            Hra.PriOkne<VyberTypuZavodu>(v => v.BeginInvoke((Action)(() => Hra.Klikni(v, "picT1_Click"))));
-            Hra.PriOkne<VysledkyZavodu>(v => Hra.Klikni(v, "picT1_Click"));
+            Hra.PriZavode();
             Hra.Klikni(okno, "picT13_Click");
             Assert.Equal(Aplikacia.db.konstanty[0].kalendar_max, Aplikacia.db.konstanty[0].aktualne_kolo);
             return okno;

@@ -9,20 +9,15 @@ namespace WRM.Tests
     {
         static Konstanty K { get { return Aplikacia.db.konstanty[0]; } }
 
-        static void Tlacidlo(Form okno, string pic)
-        {
-            Hra.Volaj(okno, pic + "_Click", okno.Controls.Find(pic, true)[0], new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-        }
-
         // New game, one car built on the cars screen, then a test booked for round 2 in the
         // calendar (the track, or the own circuit as the last item). Returns the calendar screen.
         static KalendarOkno NaplanujTest(bool vlastnyOkruh)
         {
             Hra.NovaHra();
-            Tlacidlo(Aplikacia.frmMail, "picT4");
+            Hra.Tlacidlo(Aplikacia.frmMail, "picT4");
             Hra.PriSprave(DialogResult.Yes);
             Hra.Klikni(Aplikacia.frmMonoposty, "menuItem2_Click");
-            Tlacidlo(Aplikacia.frmMonoposty, "picT8");
+            Hra.Tlacidlo(Aplikacia.frmMonoposty, "picT8");
             KalendarOkno okno = Aplikacia.frmKalendar;
             Hra.Pole<DataGridView>(okno, "dataGridView").Rows[1].Selected = true;
             Hra.PriOkne<TestovanieTrate>(t =>

@@ -10,17 +10,12 @@ namespace WRM.Tests
     {
         static Konstanty K { get { return Aplikacia.db.konstanty[0]; } }
 
-        static void Tlacidlo(Form okno, string pic)
-        {
-            Hra.Volaj(okno, pic + "_Click", okno.Controls.Find(pic, true)[0], new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-        }
-
         // New game, the given number of cars built on the cars screen, rounds 1 and 2 passed:
         // the race round 3 is next. Returns the cars screen.
         static MonopostyOkno DoKolaSoZavodom(int monoposty)
         {
             Hra.NovaHra();
-            Tlacidlo(Aplikacia.frmMail, "picT4");
+            Hra.Tlacidlo(Aplikacia.frmMail, "picT4");
             MonopostyOkno okno = Aplikacia.frmMonoposty;
             for (int i = 0; i < monoposty; i++)
             {
