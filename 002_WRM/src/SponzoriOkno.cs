@@ -1403,8 +1403,7 @@ namespace WRM
 
         private void menuItem1_Click(object sender, EventArgs e)
         {
-            // The grid is chosen here by keyboard focus, not by the focus field.
-            if (dataGridView1.Focused)
+            if (focus == 1)
             {
                 MPPInfo mppi = null;
                 int index = dataGridView1.SelectedRows[0].Index;

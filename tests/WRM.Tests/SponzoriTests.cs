@@ -22,11 +22,12 @@ namespace WRM.Tests
         static Stajna MojaStajna => Informacie.VratStajnuPodlaPodmienky1(Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok).stajna);
 
         // A right click on a grid row: selects the row, records the grid (MouseDown) and opens the menu.
-        static void PravyKlik(Form okno, string mriezka, int riadok, string mouseDown = null)
+        // Under Mono a click need not move the keyboard focus (fokus false).
+        static void PravyKlik(Form okno, string mriezka, int riadok, string mouseDown = null, bool fokus = true)
         {
             DataGridView g = Hra.Pole<DataGridView>(okno, mriezka);
             g.CurrentCell = g.Rows[riadok].Cells[1];
-            g.Focus();
+            if (fokus) g.Focus();
             if (mouseDown != null) Hra.Volaj(okno, mouseDown, g, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
             // VyrobcoviaZoznam has no Opening handler: its menu shows both items as designed.
             if (okno.GetType().GetMethod("contextMenuStrip_Opening", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
@@ -95,7 +96,9 @@ namespace WRM.Tests
             Assert.Equal(Aplikacia.jazyk.VratVetu(3009), typ);
             Assert.Equal(Aplikacia.db.z3.FindAll(z => z.mpp == pneu.id && z.rok == rok).Count, riadkov);
 
-            PravyKlik(okno, "dataGridView2", 0, "dataGridView2_MouseDown");
+            // The supplier row pressed first, then the sponsor row: Info belongs to the sponsor row.
+            PravyKlik(okno, "dataGridView1", 1, "dataGridView1_MouseDown");
+            PravyKlik(okno, "dataGridView2", 0, "dataGridView2_MouseDown", false);
             string info = null;
             Hra.PriOkne<SponzoriInfo>(i => { info = Hra.Pole<Label>(i, "labInfo").Text; Hra.Klikni(i, "picT1_Click"); });
             Hra.Klikni(okno, "menuItem1_Click");
