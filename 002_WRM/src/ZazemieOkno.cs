@@ -734,6 +734,8 @@ namespace WRM
 			{
 				int price = Aplikacia.db.ekonomika[0].zazemie_budovy_za_bod * s.kvalita * (z.budovy) / 2;
                 text = text.Replace("#1#", Informacie.VratRetazecPenazi(price));
+                if (MessageBox.Show(text, Aplikacia.meno, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
                 // Only row 0 also calls Simulacia.ZrusNeplatneBuduceZmluvyZoSponzormi, and it runs
                 // after the level has dropped and the refund has been booked.
                 z.budovy--;
@@ -746,6 +748,8 @@ namespace WRM
 			{
 				int price = Aplikacia.db.ekonomika[0].zazemie_tunel_za_bod * s.kvalita * (z.tunel) / 2;
                 text = text.Replace("#1#", Informacie.VratRetazecPenazi(price));
+                if (MessageBox.Show(text, Aplikacia.meno, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
 				z.tunel--;
 				f.stav += price;
 				NahrajZazemie();
@@ -755,6 +759,8 @@ namespace WRM
 			{
 				int price = Aplikacia.db.ekonomika[0].zazemie_okruh_za_bod * s.kvalita * (z.okruh) / 2;
                 text = text.Replace("#1#", Informacie.VratRetazecPenazi(price));
+                if (MessageBox.Show(text, Aplikacia.meno, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
 				z.okruh--;
 				f.stav += price;
 				NahrajZazemie();
@@ -764,6 +770,8 @@ namespace WRM
 			{
 				int price = Aplikacia.db.ekonomika[0].zazemie_pc_za_bod * s.kvalita * (z.pc) / 2;
                 text = text.Replace("#1#", Informacie.VratRetazecPenazi(price));
+                if (MessageBox.Show(text, Aplikacia.meno, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
 				z.pc--;
 				f.stav += price;
 				NahrajZazemie();

@@ -96,14 +96,22 @@ namespace WRM.Tests
         {
             ZazemieOkno okno = Otvor();
             long pred = Peniaze().stav;
+            // No keeps the level and the money.
+            Menu(okno, 2);
+            Hra.PriSprave(DialogResult.No);
+            Hra.Klikni(okno, "menuItem2_Click");
+            Assert.Equal(new[] { Aplikacia.jazyk.VratVetu(1419).Replace("#1#", "2 250 000 €") }, Hra.spravy);
+            Assert.Equal(3, Zazemie().okruh);
+            Assert.Equal(pred, Peniaze().stav);
             for (int i = 0; i < 3; i++)
             {
                 Menu(okno, 2);
                 Assert.True(Polozka(okno, "menuItem2").Available);
+                Hra.PriSprave(DialogResult.Yes);
                 Hra.Klikni(okno, "menuItem2_Click");
             }
 
-            Assert.Empty(Hra.spravy);
+            Assert.Equal(4, Hra.spravy.Count);
             Assert.Equal(0, Zazemie().okruh);
             // 100 000 × 15 × (3 + 2 + 1) / 2.
             Assert.Equal(pred + 4500000, Peniaze().stav);
@@ -121,6 +129,7 @@ namespace WRM.Tests
             for (int i = 0; i < 3; i++)
             {
                 Menu(okno, 3);
+                Hra.PriSprave(DialogResult.Yes);
                 Hra.Klikni(okno, "menuItem2_Click");
             }
             for (int i = 0; i < 2; i++)
