@@ -76,10 +76,11 @@ namespace WRM
             //vyplat medzi koncom zmluvy a aktualnym rokom ostavajuci plat z fin
             if (pomZmluva.predcasne_ukoncenie == 0)
             {
-                // The remaining salary counts the current year. For example, start 2010, dlzka 3
-                // and rok 2011 charge 2 × plat. When predcasne_ukoncenie is not 0, nothing is
+                // The remaining salary counts from the current season, or from the contract's start
+                // when it starts later; rok only finds the contract. For example, start 2010, dlzka 3
+                // and current season 2011 charge 2 × plat. When predcasne_ukoncenie is not 0, nothing is
                 // charged and the second mail template is used.
-                fin.stav -= (pomZmluva.start + pomZmluva.dlzka - rok) * pomZmluva.plat;
+                fin.stav -= (pomZmluva.start + pomZmluva.dlzka - Math.Max(pomZmluva.start, Aplikacia.db.konstanty[0].rok)) * pomZmluva.plat;
             }
 
             //vymaz zmluvu z databazy

@@ -10,7 +10,7 @@ using Xunit;
 namespace WRM.Tests
 {
     // Drivers screen (JazdciOkno), driver market (JazdciZoznam), contract dialog (JazdciZmluva) and
-    // the read-only driver dialogs. New game: 2007, round 1 of 4, my team Sokol Racing holds
+    // the read-only driver dialogs. New game: 2007, round 1 of 10, my team Sokol Racing holds
     // Matej Kordos (seat 1, 2007-2008) and Lukas Brennwald (seat 2, 2007 only); seat "T" is free.
     public class JazdciTests
     {
@@ -326,8 +326,10 @@ namespace WRM.Tests
         [Fact]
         public void ReleasedDriverIsPaidOutAndLeaves()
         {
+            // Released in the next-season view: the whole contract goes and both seasons are paid.
             JazdciOkno okno = Jazdci();
             long pred = Peniaze();
+            Hra.Pole<ComboBox>(okno, "cbRok").SelectedIndex = 1;
             Menu(okno, 0);
             Hra.PriSprave(DialogResult.Yes);
             Hra.Klikni(okno, "menuItem6_Click");
@@ -337,6 +339,14 @@ namespace WRM.Tests
             Assert.Equal(Informacie.VratRetazecPenazi(Peniaze()), Hra.Pole<Label>(okno, "labPeniaze").Text);
             Assert.Equal(-1, Mriezka(okno).Rows[0].Cells[0].Value);
             Assert.Contains("Matej Kordoš", SpravaZo("VyhodenieJazdca1").text_novinky);
+
+            // In the current-season view a contract for this season only pays that season.
+            Hra.Pole<ComboBox>(okno, "cbRok").SelectedIndex = 0;
+            Menu(okno, 1);
+            Hra.PriSprave(DialogResult.Yes);
+            Hra.Klikni(okno, "menuItem6_Click");
+            Assert.Null(Informacie.VratZ1PodlaPodmienky1(2, K.rok));
+            Assert.Equal(pred - 3 * 750000, Peniaze());
         }
 
         [Fact]
