@@ -1143,9 +1143,9 @@ namespace WRM
                 i -= 3;
 
                 // Stopping at zero, not below, keeps a number with exactly 3, 6 or 9 digits from
-                // getting a leading space. For example, 123456 becomes "123 456 €" and 123 stays
-                // "123 €".
-                if (i <= 0)
+                // getting a leading space; a negative number stops at one, behind its sign. For
+                // example, 123456 becomes "123 456 €", 123 stays "123 €" and -390000 is "-390 000 €".
+                if (i <= (hodnota < 0 ? 1 : 0))
                     break;
 
                 peniaze = peniaze.Insert(i, " ");

@@ -94,6 +94,15 @@ namespace WRM.Tests
         }
 
         [Fact]
+        public void MoneyIsGroupedByThreeDigitsAndTheMinusSignStaysInFront()
+        {
+            Assert.Equal("-390 000 €", Informacie.VratRetazecPenazi(-390000));
+            Assert.Equal("-1 140 000 €", Informacie.VratRetazecPenazi(-1140000));
+            Assert.Equal("0 €", Informacie.VratRetazecPenazi(0));
+            Assert.Equal("123 456 €", Informacie.VratRetazecPenazi(123456));
+        }
+
+        [Fact]
         public void RepairAfterConfirmationRestoresConditionForThePriceOfTheMissingPercent()
         {
             MonopostyOkno okno = Otvor();
