@@ -362,7 +362,7 @@ INSERT INTO kontinent (id, meno) VALUES
   (1, '5101');
 
 INSERT INTO konstanty (id, verzia_db, rok, aktualne_kolo, kalendar_max, kalendar_testov, TB_minus, TB_max, TB_bonus) VALUES
-  (1, '1.0', 2007, 1, 4, 1, 10, 100, 100);
+  (1, '1.0', 2007, 1, 10, 7, 10, 100, 100);
 
 INSERT INTO financie (id, plus, minus, stav) VALUES
   (1, 0, 0, 10000000),
@@ -412,7 +412,8 @@ INSERT INTO atributy (id, jazdec, rychlost, predbiehanie, spolahlivost, testovan
   (11, 11, 5, 6, 7, 6, 11),
   (12, 12, 6, 6, 6, 6, 13);
 
--- One race per series in round 3 (typ 3 = race, zavod = zavod.id). Round 2 is free for a test.
+-- One race per series in round 3 (typ 3 = race, zavod = zavod.id) of 10. Rounds 2 and 4-9 are free
+-- for tests (kalendar_testov 7).
 INSERT INTO kalendar (id, seria, typ, zavod, poradie) VALUES
   (1, 1, 3, 1, 3),
   (2, 2, 3, 1, 3);

@@ -54,7 +54,7 @@ namespace WRM.Tests
         {
             KalendarOkno okno = Kalendar();
             Assert.Equal(Aplikacia.jazyk.VratVetu(1304), Akcia(okno, 1));
-            Assert.Equal(Aplikacia.jazyk.VratVetu(1305), Akcia(okno, 4));
+            Assert.Equal(Aplikacia.jazyk.VratVetu(1305), Akcia(okno, 10));
             Assert.StartsWith(Aplikacia.jazyk.VratVetu(1303) + ", ", Akcia(okno, 3));
 
             PravyKlik(okno, 2);

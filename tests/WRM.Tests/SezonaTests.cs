@@ -14,7 +14,7 @@ namespace WRM.Tests
 
         // A side button of a game screen, clicked on its black hit-test mask.
         // New game, one car built, rounds 1 and 2 passed, the round-3 race run with one seat,
-        // so the last round (4) is the current one. Returns the cars screen it plays from.
+        // so the last round (10) is the current one. Returns the cars screen it plays from.
         static MonopostyOkno HrajDoPoslednehoKola()
         {
             Hra.NovaHra();
@@ -25,7 +25,7 @@ namespace WRM.Tests
             Hra.Klikni(okno, "picT13_Click");
             Hra.Klikni(okno, "picT13_Click");
             Hra.PriZavode();
-            Hra.Klikni(okno, "picT13_Click");
+            while (K.aktualne_kolo < K.kalendar_max) Hra.Klikni(okno, "picT13_Click");
             return okno;
         }
 
@@ -40,8 +40,8 @@ namespace WRM.Tests
         public void PlayingWholeSeasonEndsWithJobOfferAndNextSeasonShowsChosenTeam()
         {
             MonopostyOkno okno = HrajDoPoslednehoKola();
-            Assert.Equal(4, K.aktualne_kolo);
-            Assert.Equal("4/4 (" + Aplikacia.jazyk.VratVetu(1305) + ") - 2007", Hra.Pole<Label>(okno, "labKalendar").Text);
+            Assert.Equal(10, K.aktualne_kolo);
+            Assert.Equal("10/10 (" + Aplikacia.jazyk.VratVetu(1305) + ") - 2007", Hra.Pole<Label>(okno, "labKalendar").Text);
 
             string vybrana = null;
             Hra.PriOkne<ZamestnanieOkno>(z =>
@@ -64,7 +64,7 @@ namespace WRM.Tests
             Assert.Equal(1, K.aktualne_kolo);
             Assert.Empty(Aplikacia.db.monoposty.FindAll(m => m.stajna == stajna.id));
             Assert.Equal(new[] { Aplikacia.jazyk.VratVetu(1709) }, Hra.spravy);
-            Assert.Equal("1/4 (" + Aplikacia.jazyk.VratVetu(1304) + ") - 2008", Hra.Pole<Label>(okno, "labKalendar").Text);
+            Assert.Equal("1/10 (" + Aplikacia.jazyk.VratVetu(1304) + ") - 2008", Hra.Pole<Label>(okno, "labKalendar").Text);
 
             // Every game screen, one after the other through the side buttons, shows the team.
             string hlavicka = Aplikacia.jazyk.VratVetu(405) + ", " + stajna.meno;

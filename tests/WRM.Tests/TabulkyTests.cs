@@ -39,7 +39,7 @@ namespace WRM.Tests
             Hra.Klikni(okno, "picT13_Click");
             Hra.Klikni(okno, "picT13_Click");
             Hra.PriZavode();
-            Hra.Klikni(okno, "picT13_Click");
+            while (Aplikacia.db.konstanty[0].aktualne_kolo < Aplikacia.db.konstanty[0].kalendar_max) Hra.Klikni(okno, "picT13_Click");
             Assert.Equal(Aplikacia.db.konstanty[0].kalendar_max, Aplikacia.db.konstanty[0].aktualne_kolo);
             return okno;
         }
