@@ -101,6 +101,7 @@ namespace WRM.Tests
             PravyKlik(okno, "dataGridView2", 0, "dataGridView2_MouseDown", false);
             string info = null;
             Hra.PriOkne<SponzoriInfo>(i => { info = Hra.Pole<Label>(i, "labInfo").Text; Hra.Klikni(i, "picT1_Click"); });
+            Hra.PriOkne<MPPInfo>(i => i.Close());
             Hra.Klikni(okno, "menuItem1_Click");
             Assert.Equal(Aplikacia.jazyk.VratVetu(3101), info);
             Assert.Empty(Hra.spravy);
