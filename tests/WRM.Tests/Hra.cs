@@ -158,6 +158,16 @@ namespace WRM.Tests
             PriOkne<VysledkyZavodu>(v => Klikni(v, "picT1_Click"));
         }
 
+        // From round 1 with a car built: next round (T13 of okno) through the player's race in
+        // round 3 to the last round of the season.
+        public static void DoPoslednehoKola(Form okno)
+        {
+            Klikni(okno, "picT13_Click");
+            Klikni(okno, "picT13_Click");
+            PriZavode();
+            while (Aplikacia.db.konstanty[0].aktualne_kolo < Aplikacia.db.konstanty[0].kalendar_max) Klikni(okno, "picT13_Click");
+        }
+
         // Calls a click handler of a form, as a click on its control does.
         public static void Klikni(Form okno, string handler)
         {

@@ -22,10 +22,7 @@ namespace WRM.Tests
             MonopostyOkno okno = Aplikacia.frmMonoposty;
             Hra.PriSprave(DialogResult.Yes);
             Hra.Klikni(okno, "menuItem2_Click");
-            Hra.Klikni(okno, "picT13_Click");
-            Hra.Klikni(okno, "picT13_Click");
-            Hra.PriZavode();
-            while (K.aktualne_kolo < K.kalendar_max) Hra.Klikni(okno, "picT13_Click");
+            Hra.DoPoslednehoKola(okno);
             return okno;
         }
 

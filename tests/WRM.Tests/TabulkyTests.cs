@@ -36,10 +36,7 @@ namespace WRM.Tests
             Hra.Klikni(Aplikacia.frmMonoposty, "menuItem2_Click");
             Hra.Volaj(Aplikacia.frmMonoposty, "picT9_Click", null, Klik);
             TabulkyOkno okno = Aplikacia.frmTabulky;
-            Hra.Klikni(okno, "picT13_Click");
-            Hra.Klikni(okno, "picT13_Click");
-            Hra.PriZavode();
-            while (Aplikacia.db.konstanty[0].aktualne_kolo < Aplikacia.db.konstanty[0].kalendar_max) Hra.Klikni(okno, "picT13_Click");
+            Hra.DoPoslednehoKola(okno);
             Assert.Equal(Aplikacia.db.konstanty[0].kalendar_max, Aplikacia.db.konstanty[0].aktualne_kolo);
             return okno;
         }
