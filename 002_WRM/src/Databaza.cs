@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 
 using System.Data;
 using System.Data.OleDb;
@@ -1211,6 +1212,7 @@ namespace WRM
 
         public void NahrajZoSuboru(string subor)
         {
+            Databaza zaloha = (Databaza)MemberwiseClone();
             try
             {
                 FileStream file = File.Open(subor, FileMode.Open);
@@ -1257,6 +1259,8 @@ namespace WRM
             }
             catch (Exception ex)
             {
+                foreach (FieldInfo f in typeof(Databaza).GetFields())
+                    f.SetValue(this, f.GetValue(zaloha));
                 MessageBox.Show(ex.Message, Aplikacia.meno, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
