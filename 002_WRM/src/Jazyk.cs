@@ -53,13 +53,13 @@ namespace WRM
                 
                 while ((riadok = sr.ReadLine()) != null)
                 {
-                    if (!riadok.StartsWith("//"))
+                    if (!riadok.StartsWith("//") && riadok.IndexOf(":") > 0)
                     {
                         /* ID záznamu */
                         int id;
                         // Expects "key : text" and drops the character before the colon. For "12 :
                         // Ahoj" the colon is at 3, giving key "12". An unparsable key becomes 0,
-                        // and a line without a colon throws.
+                        // and a line without a colon is skipped.
                         int.TryParse(riadok.Substring(0, riadok.IndexOf(":")-1), out id);
 
                         /* Jazyk záznamu */
