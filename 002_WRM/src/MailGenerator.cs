@@ -99,10 +99,11 @@ namespace WRM
                 // Nahraju sa data z externeho subora.
                 StreamReader reader = new StreamReader(new FileStream(cesta, FileMode.Open), Encoding.Default);
                 // Each record takes three lines: heading, body and one skipped separator line. If
-                // the file ends right after a heading, the record's text is null.
+                // the file ends right after a heading, that heading is not stored.
                 while ((nadpis = reader.ReadLine()) != null)
                 {
                     text = reader.ReadLine();
+                    if (text == null) break;
                     reader.ReadLine();
 
                     // Prida sa novy zaznam do databazy.
