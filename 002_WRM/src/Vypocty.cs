@@ -534,7 +534,7 @@ namespace WRM
              }
              // rnd.Next(1, Count) removes between 1 and Count-1 random teams, so with two or more
              // teams at least one stays.
-             for (int i = rnd.Next(1, stajne.Count); i > 0; i--)
+             for (int i = stajne.Count > 0 ? rnd.Next(1, stajne.Count) : 0; i > 0; i--)
              {
                  int vymaz = rnd.Next(0, stajne.Count);
                  stajne.RemoveAt(vymaz);
