@@ -100,12 +100,17 @@ namespace WRM.Tests
             MonopostyOkno okno = HrajDoPoslednehoKola();
             int moja = Kariera(2007).stajna;
             PridajBody(moja, 100);
+            // Own facilities all at level 5 leave no other team of the series above its average,
+            // so the better half holds only the own team and there is no offer.
+            Zazemie zazemie = Informacie.VratZazemiePodlaPodmienky(Informacie.VratStajnuPodlaPodmienky1(moja).zazemie);
+            zazemie.budovy = zazemie.tunel = zazemie.okruh = zazemie.pc = 5;
             int ciel = Aplikacia.db.temp.vedenie_umiestnenie;
-            string text = null;
-            Hra.PriOkne<ZamestnanieOkno>(z => { text = Hra.Pole<Label>(z, "labText1").Text; z.Close(); });
+            string text = null, ponuky = null;
+            Hra.PriOkne<ZamestnanieOkno>(z => { text = Hra.Pole<Label>(z, "labText1").Text; ponuky = Hra.Pole<Label>(z, "labText3").Text; z.Close(); });
             Hra.Klikni(okno, "picT13_Click");
 
             Assert.Equal(Aplikacia.jazyk.VratVetu(721).Replace("#1#", "1").Replace("#2#", ciel.ToString()), text);
+            Assert.Equal(Aplikacia.jazyk.VratVetu(725), ponuky);
             Assert.Single(Aplikacia.db.kariera.FindAll(x => x.rok == 2008));
             Assert.Equal(moja, Kariera(2008).stajna);
             Assert.Equal(2008, K.rok);

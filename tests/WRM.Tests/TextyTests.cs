@@ -66,9 +66,12 @@ namespace WRM.Tests
         }
 
         [Fact]
-        public void LanguageLineIsIdSpaceColonSpaceTextAndCommentLinesAreSkipped()
+        public void LanguageLineIsIdSpaceColonSpaceTextAndCommentBlankOrColonlessLinesAreSkipped()
         {
-            File.WriteAllLines(subor, new[] { "// 7 : komentár", "7 : Ahoj svet", "1234 : Čas: 10 s" });
+            // A line that breaks the load shows its error, and the answer keeps the test going.
+            Hra.Priprav();
+            Hra.PriSprave(DialogResult.OK);
+            File.WriteAllLines(subor, new[] { "// 7 : komentár", "", "7 : Ahoj svet", "bez dvojbodky", "1234 : Čas: 10 s" });
             Jazyk jazyk = new Jazyk();
             Assert.True(jazyk.NahrajDatabazu(subor));
             Assert.Equal("Ahoj svet", jazyk.VratVetu(7));
@@ -107,7 +110,8 @@ namespace WRM.Tests
         [Fact]
         public void MailTemplateRecordsAreThreeLinesAndValuesFillTheNumberedPlaceholders()
         {
-            File.WriteAllLines(subor, new[] { "Prvý #1#", "Text #1# a #2#", "", "Druhý #2#", "#2#, #1#", "" });
+            // The blank line after the last separator starts no record.
+            File.WriteAllLines(subor, new[] { "Prvý #1#", "Text #1# a #2#", "", "Druhý #2#", "#2#, #1#", "", "" });
             Hra.Priprav();
             Aplikacia.db = new Databaza();
             Assert.True(Aplikacia.maily.NahrajDatabazu(subor));
