@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 17: the calendar screen (KalendarOkno): book a test on a track or the own circuit
+    // The calendar screen (KalendarOkno): book a test on a track or the own circuit
     // (TestovanieTrate), cancel it, and the info dialog (TestovanieInfo).
     public class KalendarTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 19: the career dialog opened by the manager's name in the header of every game screen.
+    // The career dialog opened by the manager's name in the header of every game screen.
     public class KarieraInfoTests
     {
         [Fact]

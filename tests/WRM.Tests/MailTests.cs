@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 4: the mail hub's grid of news; a click shows a mail's text, the delete column removes it.
+    // The mail hub's grid of news; a click shows a mail's text, the delete column removes it.
     public class MailTests
     {
         static DataGridView Mriezka()

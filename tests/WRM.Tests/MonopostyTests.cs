@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 11: the cars screen (MonopostyOkno) – build, repair, scrap, rename, info (MonopostyInfo).
+    // The cars screen (MonopostyOkno) – build, repair, scrap, rename, info (MonopostyInfo).
     public class MonopostyTests
     {
         // Formula Aurora (quality 15 of 20): a new car costs 1 000 000 × 75 % = 750 000.

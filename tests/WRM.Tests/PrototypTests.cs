@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 12: the prototype screen (PrototypOkno) – buy part levels with test points, SuciastkaInfo.
+    // The prototype screen (PrototypOkno) – buy part levels with test points, SuciastkaInfo.
     public class PrototypTests
     {
         // New game with Sokol Racing (all parts at level 5, next year's prototype at 0, 60 TB from

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 20: next round (T13), season end with the job-offer dialog, next season.
+    // Next round (T13), season end with the job-offer dialog, next season.
     public class SezonaTests
     {
         static Konstanty K { get { return Aplikacia.db.konstanty[0]; } }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 18: the standings screen (TabulkyOkno) of each series and the series history dialog
+    // The standings screen (TabulkyOkno) of each series and the series history dialog
     // (HistoriaInfo).
     public class TabulkyTests
     {

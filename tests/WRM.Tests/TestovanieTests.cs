@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 21: a test session on a booked test round (TestovanieNastavenie).
+    // A test session on a booked test round (TestovanieNastavenie).
     public class TestovanieTests
     {
         static Konstanty K { get { return Aplikacia.db.konstanty[0]; } }

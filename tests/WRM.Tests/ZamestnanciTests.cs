@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 10: the staff screen (ZamestnanciOkno) – view, hire from candidates (ZamestnanciNovy),
+    // The staff screen (ZamestnanciOkno) – view, hire from candidates (ZamestnanciNovy),
     // extend and dismiss.
     public class ZamestnanciTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 22: a race round – line-up (JazdciNastavenie), race type, simulation, results.
+    // A race round – line-up (JazdciNastavenie), race type, simulation, results.
     public class ZavodTests
     {
         static Konstanty K { get { return Aplikacia.db.konstanty[0]; } }

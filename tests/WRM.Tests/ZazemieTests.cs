@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WRM.Tests
 {
-    // Job 16: the facilities screen (ZazemieOkno) – upgrade and sell.
+    // The facilities screen (ZazemieOkno) – upgrade and sell.
     public class ZazemieTests
     {
         // New game with Sokol Racing (all four facilities at level 3, series quality 15), then the
