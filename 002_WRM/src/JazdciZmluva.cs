@@ -18,7 +18,7 @@ namespace WRM
         private int rok;
         private long povodny_plat;
         public bool zavriet_okno;
-        private IContainer components = (IContainer) null;
+        private IContainer components = null;
         private PictureBox picT1;
         private Label labSponzor;
         private Label labText3;
@@ -64,19 +64,19 @@ namespace WRM
             this.labText6.Text = Aplikacia.jazyk.VratVetu(1108);
             this.labText7.Text = Aplikacia.jazyk.VratVetu(1109) + ":";
             string text = Aplikacia.jazyk.VratVetu(1110);
-            Jazdec jazdcaPodlaPodmienky = Informacie.VratJazdcaPodlaPodmienky(id);
-            this.labMeno.Text = jazdcaPodlaPodmienky.meno;
-            this.labPriezvisko.Text = jazdcaPodlaPodmienky.priezvisko;
-            this.labVek.Text = jazdcaPodlaPodmienky.vek.ToString();
-            this.picFotka.Image = jazdcaPodlaPodmienky.fotka;
-            Stat statPodlaPodmienky = Informacie.VratStatPodlaPodmienky(jazdcaPodlaPodmienky.stat);
-            this.labStat.Text = statPodlaPodmienky.meno;
-            this.picStat.Image = statPodlaPodmienky.vlajka;
-            if (jazdcaPodlaPodmienky.sponzor > 0)
+            Jazdec jazdec = Informacie.VratJazdcaPodlaPodmienky(id);
+            this.labMeno.Text = jazdec.meno;
+            this.labPriezvisko.Text = jazdec.priezvisko;
+            this.labVek.Text = jazdec.vek.ToString();
+            this.picFotka.Image = jazdec.fotka;
+            Stat stat = Informacie.VratStatPodlaPodmienky(jazdec.stat);
+            this.labStat.Text = stat.meno;
+            this.picStat.Image = stat.vlajka;
+            if (jazdec.sponzor > 0)
             {
-                Sponzor sponzorPodlaPodmienky1 = Informacie.VratSponzoraPodlaPodmienky1(jazdcaPodlaPodmienky.sponzor);
-                this.labSponzor.Text = sponzorPodlaPodmienky1.meno;
-                this.picSponzor.Image = sponzorPodlaPodmienky1.fotka;
+                Sponzor sponzor = Informacie.VratSponzoraPodlaPodmienky1(jazdec.sponzor);
+                this.labSponzor.Text = sponzor.meno;
+                this.picSponzor.Image = sponzor.fotka;
             }
             else
             {
@@ -84,17 +84,17 @@ namespace WRM
                 this.labSponzor.Visible = false;
                 this.picSponzor.Visible = false;
             }
-            Kariera karieraPodlaPodmienky = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
-            int num = Vypocty.VygenerujOcakavanuPoziciu(id, karieraPodlaPodmienky.seria);
+            Kariera kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
+            int ocakavana_pozicia = Vypocty.VygenerujOcakavanuPoziciu(id, kariera.seria);
             // In Slovak and Czech this replaces the title with the expected and the offered seat;
             // other languages keep the name and version set above.
             if (Aplikacia.typ_jazyka == "svk")
-                this.Text = "Očakáva: " + (object) num + ", Ponúkaš: " + (object) pozicia;
+                this.Text = "Očakáva: " + ocakavana_pozicia + ", Ponúkaš: " + pozicia;
             else if (Aplikacia.typ_jazyka == "cze")
-                this.Text = "Očekáva: " + (object) num + ", Nabízíš: " + (object) pozicia;
+                this.Text = "Očekáva: " + ocakavana_pozicia + ", Nabízíš: " + pozicia;
             // On -1 the offer controls are hidden, and the form and picT1 move up 120 px to close
             // the gap.
-            if (num == -1)
+            if (ocakavana_pozicia == -1)
             {
                 this.labInfoText.Text = Aplikacia.jazyk.VratVetu(1112);
                 this.labText4.Visible = false;
@@ -111,13 +111,13 @@ namespace WRM
                 this.Height -= 120;
                 this.picT1.Top -= 120;
             }
-            else if (num < pozicia && pozicia < 6)
+            else if (ocakavana_pozicia < pozicia && pozicia < 6)
             {
                 // This branch is reached when the expected seat number is lower than the offered
                 // one. It applies only to offered seats below 6; seats 6 and up always get the
                 // offer form.
                 this.labInfoText.Text = Aplikacia.jazyk.VratVetu(1111);
-                this.labInfoText.Text = this.labInfoText.Text.Replace("#1#", num.ToString());
+                this.labInfoText.Text = this.labInfoText.Text.Replace("#1#", ocakavana_pozicia.ToString());
                 this.labText4.Visible = false;
                 this.numPlat.Visible = false;
                 this.labText5.Visible = false;
@@ -136,101 +136,101 @@ namespace WRM
             {
                 // If the driver already has a contract for the following year, the length is fixed
                 // at one year.
-                Z1 z11PodlaPodmienky1 = Informacie.VratZ1PodlaPodmienky1(jazdcaPodlaPodmienky.id, this.rok + 1);
-                if (z11PodlaPodmienky1 != null)
+                Z1 buduca_zmluva = Informacie.VratZ1PodlaPodmienky1(jazdec.id, this.rok + 1);
+                if (buduca_zmluva != null)
                 {
-                    this.numDlzka.Maximum = new Decimal(1);
-                    this.numDlzka.Value = new Decimal(1);
+                    this.numDlzka.Maximum = 1;
+                    this.numDlzka.Value = 1;
                 }
-                else if (jazdcaPodlaPodmienky.koniec > 0 && this.rok == Aplikacia.db.konstanty[0].rok)
+                else if (jazdec.koniec > 0 && this.rok == Aplikacia.db.konstanty[0].rok)
                 {
-                    this.numDlzka.Maximum = new Decimal(1);
-                    this.numDlzka.Value = new Decimal(1);
+                    this.numDlzka.Maximum = 1;
+                    this.numDlzka.Value = 1;
                 }
                 else
-                    this.numDlzka.Value = (Decimal) this.generator.Next(1, 3);
+                    this.numDlzka.Value = this.generator.Next(1, 3);
                 // The length is also fixed at one year if the team's seat is already taken for
                 // next season.
-                foreach (Z1 z11 in Informacie.VratZ1PodlaPodmienky2(karieraPodlaPodmienky.stajna, Aplikacia.db.konstanty[0].rok + 1))
+                foreach (Z1 zmluva in Informacie.VratZ1PodlaPodmienky2(kariera.stajna, Aplikacia.db.konstanty[0].rok + 1))
                 {
-                    if (z11.pozicia == pozicia)
+                    if (zmluva.pozicia == pozicia)
                     {
-                        this.numDlzka.Maximum = new Decimal(1);
-                        this.numDlzka.Value = new Decimal(1);
+                        this.numDlzka.Maximum = 1;
+                        this.numDlzka.Value = 1;
                     }
                 }
                 // Pending offers with a set answer round lock the length as well, whether for the
                 // same seat or the same driver.
-                foreach (Z1 z11 in Aplikacia.db.temp.na_podpis)
+                foreach (Z1 zmluva in Aplikacia.db.temp.na_podpis)
                 {
-                    if (z11.kolo_vyjadrenia != -1)
+                    if (zmluva.kolo_vyjadrenia != -1)
                     {
-                        if (z11.pozicia == pozicia)
+                        if (zmluva.pozicia == pozicia)
                         {
-                            this.numDlzka.Maximum = new Decimal(1);
-                            this.numDlzka.Value = new Decimal(1);
+                            this.numDlzka.Maximum = 1;
+                            this.numDlzka.Value = 1;
                         }
-                        if (z11.jazdec == jazdcaPodlaPodmienky.id)
+                        if (zmluva.jazdec == jazdec.id)
                         {
-                            this.numDlzka.Maximum = new Decimal(1);
-                            this.numDlzka.Value = new Decimal(1);
+                            this.numDlzka.Maximum = 1;
+                            this.numDlzka.Value = 1;
                         }
                     }
                 }
                 // povodny_plat is set only here. Every ValueChanged handler reads it, so a handler
                 // fired by an earlier control change sees 0.
-                this.povodny_plat = Vypocty.VygenerujOptimalnyPlat(id, karieraPodlaPodmienky.seria);
+                this.povodny_plat = Vypocty.VygenerujOptimalnyPlat(id, kariera.seria);
                 // The seat reduction uses percent (pozicia - 1) * 10: 0 for seat 1, 10 for seat 2,
                 // 20 for seat 3.
-                this.labInfoText.Text = text.Replace("#1#", Informacie.VratRetazecPenazi(this.povodny_plat - (long)Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((pozicia - 1) * 10))));
+                this.labInfoText.Text = text.Replace("#1#", Informacie.VratRetazecPenazi(this.povodny_plat - (long)Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (pozicia - 1) * 10)));
                 if (this.generator.Next(0, 1) == 1)
                     this.chbDom.Checked = true;
                 if (this.generator.Next(0, 1) == 1)
                     this.chbUkoncenie.Checked = true;
                 // This matches the handler formula while za_bod is 0 and both boxes are clear.
-                long num1 = (long) ((double) this.povodny_plat + ((double) (this.numDlzka.Value - new Decimal(1)) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0)));
-                long num2 = num1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((pozicia - 1) * 10));
-                // num2 must lie between 0 and 20,000,000 (the control's range), or this setter
-                // throws. The setter also raises numPlat_ValueChanged.
-                this.numPlat.Value = (Decimal) num2;
-                int num3 = (int) Vypocty.VypocitajPercenta(num2, (double) this.numPlat.Value);
+                long plat_za_dlzku = (long) (this.povodny_plat + ((double) (this.numDlzka.Value - 1) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0)));
+                long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (pozicia - 1) * 10);
+                // pozadovany_plat must lie between 0 and 20,000,000 (the control's range), or this
+                // setter throws. The setter also raises numPlat_ValueChanged.
+                this.numPlat.Value = pozadovany_plat;
+                int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
                 // Clamped because the progress bar only accepts 0..100.
-                if (num3 > 100)
-                    num3 = 100;
-                this.labPercenta.Text = num3.ToString() + " %";
-                this.progressBar.Value = num3;
+                if (percenta > 100)
+                    percenta = 100;
+                this.labPercenta.Text = percenta.ToString() + " %";
+                this.progressBar.Value = percenta;
             }
         }
 
         private void picT1_MouseEnter(object sender, EventArgs e)
         {
-            this.picT1.Image = (Image) Properties.Resources.KarieraT1b;
+            this.picT1.Image = Properties.Resources.KarieraT1b;
         }
 
         private void picT1_MouseLeave(object sender, EventArgs e)
         {
-            this.picT1.Image = (Image) Properties.Resources.KarieraT1a;
+            this.picT1.Image = Properties.Resources.KarieraT1a;
         }
 
         private void picT1_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            int num1 = 0;
+            bool suhlasi = false;
+            int uspesne_pokusy = 0;
             for (int index = 0; index < 3; ++index)
             {
                 // Three independent rolls must all pass. Next(0, 100) gives 0 to 99, so each roll
                 // passes with chance (Value + 1) / 100. At 80 % that is 0.81 cubed, about 53 %. At
                 // 100 % it always passes, and at 0 % it is one in a million.
                 if (this.generator.Next(0, 100) <= this.progressBar.Value)
-                    ++num1;
+                    ++uspesne_pokusy;
                 else
                 {
-                    num1 = 0;
+                    uspesne_pokusy = 0;
                     break;
                 }
             }
-            if (num1 == 3)
-                flag = true;
+            if (uspesne_pokusy == 3)
+                suhlasi = true;
             // The progress bar is hidden whenever no offer may be made, so in that case the click
             // only closes the form.
             if (this.predlzenie && this.progressBar.Visible)
@@ -238,14 +238,14 @@ namespace WRM
                 // This is dereferenced without a check, so an extension needs the driver's
                 // contract for the current year to exist. The extension keeps that contract's
                 // team, start and seat, and adds the new length to the old one.
-                Z1 z11PodlaPodmienky1 = Informacie.VratZ1PodlaPodmienky1(this.id, Aplikacia.db.konstanty[0].rok);
+                Z1 stara_zmluva = Informacie.VratZ1PodlaPodmienky1(this.id, Aplikacia.db.konstanty[0].rok);
                 Z1 z1 = new Z1();
-                z1.jazdec = z11PodlaPodmienky1.jazdec;
-                z1.stajna = z11PodlaPodmienky1.stajna;
-                z1.start = z11PodlaPodmienky1.start;
-                z1.dlzka = z11PodlaPodmienky1.dlzka + (int) this.numDlzka.Value;
+                z1.jazdec = stara_zmluva.jazdec;
+                z1.stajna = stara_zmluva.stajna;
+                z1.start = stara_zmluva.start;
+                z1.dlzka = stara_zmluva.dlzka + (int) this.numDlzka.Value;
                 z1.plat = (int) this.numPlat.Value;
-                z1.pozicia = z11PodlaPodmienky1.pozicia;
+                z1.pozicia = stara_zmluva.pozicia;
                 z1.za_bod = (int) this.numZaBod.Value;
                 if (this.chbDom.Checked)
                     z1.dom_a_auto = 1;
@@ -255,16 +255,16 @@ namespace WRM
                     z1.predcasne_ukoncenie = 1;
                 else
                     z1.predcasne_ukoncenie = 0;
-                z1.suhlasi = flag;
+                z1.suhlasi = suhlasi;
                 z1.predlzenie = true;
-                z1.stara_zmluva = z11PodlaPodmienky1.id;
+                z1.stara_zmluva = stara_zmluva.id;
                 // Rounds left in the calendar. With 1 left, the answer comes next round. With 2
                 // left, it comes 1 or 2 rounds ahead. With 3 or more, it comes 1 to 3 rounds
                 // ahead, so it is never past kalendar_max.
-                int num2 = Aplikacia.db.konstanty[0].kalendar_max - Aplikacia.db.konstanty[0].aktualne_kolo;
-                if (num2 == 1)
+                int zostava_kol = Aplikacia.db.konstanty[0].kalendar_max - Aplikacia.db.konstanty[0].aktualne_kolo;
+                if (zostava_kol == 1)
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + 1;
-                else if (num2 == 2)
+                else if (zostava_kol == 2)
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + this.generator.Next(1, 3);
                 else
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + this.generator.Next(1, 4);
@@ -273,10 +273,10 @@ namespace WRM
             }
             else if (!this.predlzenie && this.progressBar.Visible)
             {
-                Kariera karieraPodlaPodmienky = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
+                Kariera kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
                 Z1 z1 = new Z1();
                 z1.jazdec = this.id;
-                z1.stajna = karieraPodlaPodmienky.stajna;
+                z1.stajna = kariera.stajna;
                 z1.pozicia = this.pozicia;
                 z1.start = this.rok;
                 z1.dlzka = (int) this.numDlzka.Value;
@@ -290,12 +290,12 @@ namespace WRM
                     z1.predcasne_ukoncenie = 1;
                 else
                     z1.predcasne_ukoncenie = 0;
-                z1.suhlasi = flag;
+                z1.suhlasi = suhlasi;
                 z1.predlzenie = false;
-                int num2 = Aplikacia.db.konstanty[0].kalendar_max - Aplikacia.db.konstanty[0].aktualne_kolo;
-                if (num2 == 1)
+                int zostava_kol = Aplikacia.db.konstanty[0].kalendar_max - Aplikacia.db.konstanty[0].aktualne_kolo;
+                if (zostava_kol == 1)
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + 1;
-                else if (num2 == 2)
+                else if (zostava_kol == 2)
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + this.generator.Next(1, 3);
                 else
                     z1.kolo_vyjadrenia = Aplikacia.db.konstanty[0].aktualne_kolo + this.generator.Next(1, 4);
@@ -316,100 +316,100 @@ namespace WRM
             // years, seat 1, za_bod 1,000 and housing give 4,000,000 + 1,000,000 - 0 - 100,000 -
             // 1,000,000 = 3,900,000. All five handlers repeat this formula, so a change must be
             // made in each.
-            long alreadyDecided1 = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
-            long num1 = alreadyDecided1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((this.pozicia - 1) * 10)) - (long) this.numZaBod.Value * 100L;
+            long plat_za_dlzku = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
+            long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (this.pozicia - 1) * 10) - (long) this.numZaBod.Value * 100L;
             if (this.chbDom.Checked)
-                num1 -= 500000L * (long) this.numDlzka.Value;
+                pozadovany_plat -= 500000L * (long) this.numDlzka.Value;
             if (this.chbUkoncenie.Checked)
-                num1 += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
+                pozadovany_plat += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
             // A negative result becomes 1, while zero stays zero.
-            if (num1 < 0L)
-                num1 = 1L;
-            int num2 = (int) Vypocty.VypocitajPercenta(num1, (double) this.numPlat.Value);
+            if (pozadovany_plat < 0L)
+                pozadovany_plat = 1L;
+            int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
             // The result is clamped to 0..100 because the progress bar's Value setter throws
             // outside that range.
-            if (num2 > 100)
-                num2 = 100;
-            if (num2 < 0)
-                num2 = 0;
-            this.labPercenta.Text = num2.ToString() + " %";
-            this.progressBar.Value = num2;
+            if (percenta > 100)
+                percenta = 100;
+            if (percenta < 0)
+                percenta = 0;
+            this.labPercenta.Text = percenta.ToString() + " %";
+            this.progressBar.Value = percenta;
         }
 
         private void numPlat_ValueChanged(object sender, EventArgs e)
         {
-            long alreadyDecided1 = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
-            long num1 = alreadyDecided1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((this.pozicia - 1) * 10)) - (long) this.numZaBod.Value * 100L;
+            long plat_za_dlzku = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
+            long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (this.pozicia - 1) * 10) - (long) this.numZaBod.Value * 100L;
             if (this.chbDom.Checked)
-                num1 -= 500000L * (long) this.numDlzka.Value;
+                pozadovany_plat -= 500000L * (long) this.numDlzka.Value;
             if (this.chbUkoncenie.Checked)
-                num1 += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
-            if (num1 < 0L)
-                num1 = 1L;
-            int num2 = (int) Vypocty.VypocitajPercenta(num1, (double) this.numPlat.Value);
-            if (num2 > 100)
-                num2 = 100;
-            if (num2 < 0)
-                num2 = 0;
-            this.labPercenta.Text = num2.ToString() + " %";
-            this.progressBar.Value = num2;
+                pozadovany_plat += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
+            if (pozadovany_plat < 0L)
+                pozadovany_plat = 1L;
+            int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
+            if (percenta > 100)
+                percenta = 100;
+            if (percenta < 0)
+                percenta = 0;
+            this.labPercenta.Text = percenta.ToString() + " %";
+            this.progressBar.Value = percenta;
         }
 
         private void chbDom_CheckedChanged(object sender, EventArgs e)
         {
-            long alreadyDecided1 = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
-            long num1 = alreadyDecided1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((this.pozicia - 1) * 10)) - (long) this.numZaBod.Value * 100L;
+            long plat_za_dlzku = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
+            long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (this.pozicia - 1) * 10) - (long) this.numZaBod.Value * 100L;
             if (this.chbDom.Checked)
-                num1 -= 500000L * (long) this.numDlzka.Value;
+                pozadovany_plat -= 500000L * (long) this.numDlzka.Value;
             if (this.chbUkoncenie.Checked)
-                num1 += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
-            if (num1 < 0L)
-                num1 = 1L;
-            int num2 = (int) Vypocty.VypocitajPercenta(num1, (double) this.numPlat.Value);
-            if (num2 > 100)
-                num2 = 100;
-            if (num2 < 0)
-                num2 = 0;
-            this.labPercenta.Text = num2.ToString() + " %";
-            this.progressBar.Value = num2;
+                pozadovany_plat += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
+            if (pozadovany_plat < 0L)
+                pozadovany_plat = 1L;
+            int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
+            if (percenta > 100)
+                percenta = 100;
+            if (percenta < 0)
+                percenta = 0;
+            this.labPercenta.Text = percenta.ToString() + " %";
+            this.progressBar.Value = percenta;
         }
 
         private void chbUkoncenie_CheckedChanged(object sender, EventArgs e)
         {
-            long alreadyDecided1 = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
-            long num1 = alreadyDecided1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((this.pozicia - 1) * 10)) - (long) this.numZaBod.Value * 100L;
+            long plat_za_dlzku = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
+            long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (this.pozicia - 1) * 10) - (long) this.numZaBod.Value * 100L;
             if (this.chbDom.Checked)
-                num1 -= 500000L * (long) this.numDlzka.Value;
+                pozadovany_plat -= 500000L * (long) this.numDlzka.Value;
             if (this.chbUkoncenie.Checked)
-                num1 += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
-            if (num1 < 0L)
-                num1 = 1L;
-            int num2 = (int) Vypocty.VypocitajPercenta(num1, (double) this.numPlat.Value);
-            if (num2 > 100)
-                num2 = 100;
-            if (num2 < 0)
-                num2 = 0;
-            this.labPercenta.Text = num2.ToString() + " %";
-            this.progressBar.Value = num2;
+                pozadovany_plat += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
+            if (pozadovany_plat < 0L)
+                pozadovany_plat = 1L;
+            int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
+            if (percenta > 100)
+                percenta = 100;
+            if (percenta < 0)
+                percenta = 0;
+            this.labPercenta.Text = percenta.ToString() + " %";
+            this.progressBar.Value = percenta;
         }
 
         private void numZaBod_ValueChanged(object sender, EventArgs e)
         {
-            long alreadyDecided1 = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
-            long num1 = alreadyDecided1 - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (double) ((this.pozicia - 1) * 10)) - (long) this.numZaBod.Value * 100L;
+            long plat_za_dlzku = (long) (this.povodny_plat + ((double) this.numDlzka.Value - 1.0) * Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0));
+            long pozadovany_plat = plat_za_dlzku - (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, (this.pozicia - 1) * 10) - (long) this.numZaBod.Value * 100L;
             if (this.chbDom.Checked)
-                num1 -= 500000L * (long) this.numDlzka.Value;
+                pozadovany_plat -= 500000L * (long) this.numDlzka.Value;
             if (this.chbUkoncenie.Checked)
-                num1 += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
-            if (num1 < 0L)
-                num1 = 1L;
-            int num2 = (int) Vypocty.VypocitajPercenta(num1, (double) this.numPlat.Value);
-            if (num2 > 100)
-                num2 = 100;
-            if (num2 < 0)
-                num2 = 0;
-            this.labPercenta.Text = num2.ToString() + " %";
-            this.progressBar.Value = num2;
+                pozadovany_plat += (long) Vypocty.VypocitajHodnotuZPercent(this.povodny_plat, 25.0);
+            if (pozadovany_plat < 0L)
+                pozadovany_plat = 1L;
+            int percenta = (int) Vypocty.VypocitajPercenta(pozadovany_plat, (double) this.numPlat.Value);
+            if (percenta > 100)
+                percenta = 100;
+            if (percenta < 0)
+                percenta = 0;
+            this.labPercenta.Text = percenta.ToString() + " %";
+            this.progressBar.Value = percenta;
         }
 
         protected override void Dispose(bool disposing)
@@ -455,7 +455,7 @@ namespace WRM
             ((ISupportInitialize) this.numZaBod).BeginInit();
             this.SuspendLayout();
             this.picT1.Cursor = Cursors.Hand;
-            this.picT1.Image = (Image) Properties.Resources.KarieraT1a;
+            this.picT1.Image = Properties.Resources.KarieraT1a;
             this.picT1.Location = new Point(135, 359);
             this.picT1.Name = "picT1";
             this.picT1.Size = new Size(33, 23);
@@ -712,7 +712,7 @@ namespace WRM
             this.numZaBod.ValueChanged += new EventHandler(this.numZaBod_ValueChanged);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackgroundImage = (Image) Properties.Resources.JazdciStatistiky;
+            this.BackgroundImage = Properties.Resources.JazdciStatistiky;
             this.BackgroundImageLayout = ImageLayout.Stretch;
             this.ClientSize = new Size(300, 393);
             this.Controls.Add((Control) this.numZaBod);
