@@ -451,29 +451,30 @@ namespace WRM
 				// A new Random is made each time, so reopening the window can show a different
 				// potential estimate.
 				Random random = new Random();
-				int num = (int)Vypocty.VypocitajPercenta(20.0, zamestnanec.kvalita);
-				// num2 is half the width of the estimate range, taken from the staff member's
+				int percenta = (int)Vypocty.VypocitajPercenta(20.0, zamestnanec.kvalita);
+				// odchylka is half the width of the estimate range, taken from the staff member's
 				// quality percentage.
-				int num2 = 5 - (int)Vypocty.VypocitajHodnotuZPercent(5.0, num);
-				int num3 = atributy.potencial + num2;
+				int odchylka = 5 - (int)Vypocty.VypocitajHodnotuZPercent(5.0, percenta);
+				int horna_hranica = atributy.potencial + odchylka;
 				// Clamp both bounds to the 0 to 20 scale that the star and percent calls use.
-				if (num3 > 20)
+				if (horna_hranica > 20)
 				{
-					num3 = 20;
+					horna_hranica = 20;
 				}
-				int num4 = atributy.potencial - num2;
-				if (num4 < 0)
+				int dolna_hranica = atributy.potencial - odchylka;
+				if (dolna_hranica < 0)
 				{
-					num4 = 0;
+					dolna_hranica = 0;
 				}
-				// Random.Next excludes its upper bound, so the estimate falls in num4..num3-1.
-				// Example: potencial 18 and num2 2 give bounds 16 and 20, so 16 to 19.
-				int value = random.Next(num4, num3);
+				// Random.Next excludes its upper bound, so the estimate falls in
+				// dolna_hranica..horna_hranica-1. Example: potencial 18 and odchylka 2 give bounds
+				// 16 and 20, so 16 to 19.
+				int odhad = random.Next(dolna_hranica, horna_hranica);
 				// The staff member's quality percentage is appended so the player can judge how
 				// reliable the estimate is.
-				this.labAtribut5.Text = this.labAtribut5.Text + " (" + num + "%)";
-				this.picAtribut5.Image = Vypocty.VypocitajHviezdy(20.0, value);
-				this.labPercenta5.Text = Vypocty.VypocitajPercenta(20.0, value).ToString() + " %";
+				this.labAtribut5.Text = this.labAtribut5.Text + " (" + percenta + "%)";
+				this.picAtribut5.Image = Vypocty.VypocitajHviezdy(20.0, odhad);
+				this.labPercenta5.Text = Vypocty.VypocitajPercenta(20.0, odhad).ToString() + " %";
 			}
 			else
 			{
@@ -481,10 +482,10 @@ namespace WRM
 				this.picAtribut5.Visible = false;
 				this.labPercenta5.Visible = false;
 			}
-			int num5 = Vypocty.VypocitajKvalituJazdca(id);
+			int kvalita = Vypocty.VypocitajKvalituJazdca(id);
 			// Overall quality uses a maximum of 80, while single attributes use 20.
-			this.picAtribut6.Image = Vypocty.VypocitajHviezdy(80.0, num5);
-			this.labPercenta6.Text = Vypocty.VypocitajPercenta(80.0, num5).ToString() + " %";
+			this.picAtribut6.Image = Vypocty.VypocitajHviezdy(80.0, kvalita);
+			this.labPercenta6.Text = Vypocty.VypocitajPercenta(80.0, kvalita).ToString() + " %";
 		}
 		private void picT1_MouseEnter(object sender, EventArgs e)
 		{
