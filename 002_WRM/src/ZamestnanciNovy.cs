@@ -64,7 +64,7 @@ namespace WRM
 		
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -375,7 +375,7 @@ namespace WRM
 		public ZamestnanciNovy(int stajna_id, int zamestnanie, int rok)
 		{
 			this.InitializeComponent();
-			base.Text = string.Concat(new string[] { Aplikacia.meno, " (", Aplikacia.verzia, ") - ", Informacie.VratZamestnaniePodlaPodmienky1(zamestnanie).nazov });
+			base.Text = Aplikacia.meno + " (" + Aplikacia.verzia + ") - " + Informacie.VratZamestnaniePodlaPodmienky1(zamestnanie).nazov;
 			// These fields must be set before NahrajZamestnancov, which reads them.
 			this.stajna_id = stajna_id;
 			this.zamestnanie = zamestnanie;
@@ -409,45 +409,45 @@ namespace WRM
 			// Each slot is filled only if it does not already hold the "nobody" label, so
 			// NastavNiktoTlacitko must run before this; otherwise a candidate would overwrite that
 			// choice.
-			if ((this.rb1.Text == Aplikacia.jazyk.VratVetu(2502) ? false : this.pom.Count > 0))
+			if (this.rb1.Text != Aplikacia.jazyk.VratVetu(2502) && this.pom.Count > 0)
 			{
-				this.rb1.Text = string.Concat(this.pom[0].meno, " ", this.pom[0].priezvisko);
+				this.rb1.Text = this.pom[0].meno + " " + this.pom[0].priezvisko;
 				Stat stat = Informacie.VratStatPodlaPodmienky(this.pom[0].stat);
 				this.picStat1.Image = stat.vlajka;
-				this.labVek1.Text = string.Concat(new object[] { this.pom[0].vek, " ", Aplikacia.jazyk.VratVetu(2501) });
-				this.picKvalita1.Image = Vypocty.VypocitajHviezdy(20, (double)this.pom[0].kvalita);
+				this.labVek1.Text = this.pom[0].vek + " " + Aplikacia.jazyk.VratVetu(2501);
+				this.picKvalita1.Image = Vypocty.VypocitajHviezdy(20, this.pom[0].kvalita);
 			}
-			if ((this.rb2.Text == Aplikacia.jazyk.VratVetu(2502) ? false : this.pom.Count > 1))
+			if (this.rb2.Text != Aplikacia.jazyk.VratVetu(2502) && this.pom.Count > 1)
 			{
-				this.rb2.Text = string.Concat(this.pom[1].meno, " ", this.pom[1].priezvisko);
-				Stat statPodlaPodmienky = Informacie.VratStatPodlaPodmienky(this.pom[1].stat);
-				this.picStat2.Image = statPodlaPodmienky.vlajka;
-				this.labVek2.Text = string.Concat(new object[] { this.pom[1].vek, " ", Aplikacia.jazyk.VratVetu(2501) });
-				this.picKvalita2.Image = Vypocty.VypocitajHviezdy(20, (double)this.pom[1].kvalita);
+				this.rb2.Text = this.pom[1].meno + " " + this.pom[1].priezvisko;
+				Stat stat = Informacie.VratStatPodlaPodmienky(this.pom[1].stat);
+				this.picStat2.Image = stat.vlajka;
+				this.labVek2.Text = this.pom[1].vek + " " + Aplikacia.jazyk.VratVetu(2501);
+				this.picKvalita2.Image = Vypocty.VypocitajHviezdy(20, this.pom[1].kvalita);
 			}
-			if ((this.rb3.Text == Aplikacia.jazyk.VratVetu(2502) ? false : this.pom.Count > 2))
+			if (this.rb3.Text != Aplikacia.jazyk.VratVetu(2502) && this.pom.Count > 2)
 			{
-				this.rb3.Text = string.Concat(this.pom[2].meno, " ", this.pom[2].priezvisko);
-				Stat stat1 = Informacie.VratStatPodlaPodmienky(this.pom[2].stat);
-				this.picStat3.Image = stat1.vlajka;
-				this.labVek3.Text = string.Concat(new object[] { this.pom[2].vek, " ", Aplikacia.jazyk.VratVetu(2501) });
-				this.picKvalita3.Image = Vypocty.VypocitajHviezdy(20, (double)this.pom[2].kvalita);
+				this.rb3.Text = this.pom[2].meno + " " + this.pom[2].priezvisko;
+				Stat stat = Informacie.VratStatPodlaPodmienky(this.pom[2].stat);
+				this.picStat3.Image = stat.vlajka;
+				this.labVek3.Text = this.pom[2].vek + " " + Aplikacia.jazyk.VratVetu(2501);
+				this.picKvalita3.Image = Vypocty.VypocitajHviezdy(20, this.pom[2].kvalita);
 			}
-			if ((this.rb4.Text == Aplikacia.jazyk.VratVetu(2502) ? false : this.pom.Count > 3))
+			if (this.rb4.Text != Aplikacia.jazyk.VratVetu(2502) && this.pom.Count > 3)
 			{
-				this.rb4.Text = string.Concat(this.pom[3].meno, " ", this.pom[3].priezvisko);
-				Stat statPodlaPodmienky1 = Informacie.VratStatPodlaPodmienky(this.pom[3].stat);
-				this.picStat4.Image = statPodlaPodmienky1.vlajka;
-				this.labVek4.Text = string.Concat(new object[] { this.pom[3].vek, " ", Aplikacia.jazyk.VratVetu(2501) });
-				this.picKvalita4.Image = Vypocty.VypocitajHviezdy(20, (double)this.pom[3].kvalita);
+				this.rb4.Text = this.pom[3].meno + " " + this.pom[3].priezvisko;
+				Stat stat = Informacie.VratStatPodlaPodmienky(this.pom[3].stat);
+				this.picStat4.Image = stat.vlajka;
+				this.labVek4.Text = this.pom[3].vek + " " + Aplikacia.jazyk.VratVetu(2501);
+				this.picKvalita4.Image = Vypocty.VypocitajHviezdy(20, this.pom[3].kvalita);
 			}
-			if ((this.rb5.Text == Aplikacia.jazyk.VratVetu(2502) ? false : this.pom.Count > 4))
+			if (this.rb5.Text != Aplikacia.jazyk.VratVetu(2502) && this.pom.Count > 4)
 			{
-				this.rb5.Text = string.Concat(this.pom[4].meno, " ", this.pom[4].priezvisko);
-				Stat stat2 = Informacie.VratStatPodlaPodmienky(this.pom[4].stat);
-				this.picStat5.Image = stat2.vlajka;
-				this.labVek5.Text = string.Concat(new object[] { this.pom[4].vek, " ", Aplikacia.jazyk.VratVetu(2501) });
-				this.picKvalita5.Image = Vypocty.VypocitajHviezdy(20, (double)this.pom[4].kvalita);
+				this.rb5.Text = this.pom[4].meno + " " + this.pom[4].priezvisko;
+				Stat stat = Informacie.VratStatPodlaPodmienky(this.pom[4].stat);
+				this.picStat5.Image = stat.vlajka;
+				this.labVek5.Text = this.pom[4].vek + " " + Aplikacia.jazyk.VratVetu(2501);
+				this.picKvalita5.Image = Vypocty.VypocitajHviezdy(20, this.pom[4].kvalita);
 			}
 		}
 
@@ -455,28 +455,28 @@ namespace WRM
 		{
 			// A checked button that shows the "nobody" label is skipped, and rb6 is never tested,
 			// so these cases leave -1. The form closes either way.
-			int num = -1;
-			if ((!this.rb1.Checked ? false : !(this.rb1.Text == Aplikacia.jazyk.VratVetu(2502))))
+			int vybrany = -1;
+			if (this.rb1.Checked && this.rb1.Text != Aplikacia.jazyk.VratVetu(2502))
 			{
-				num = 0;
+				vybrany = 0;
 			}
-			else if ((!this.rb2.Checked ? false : !(this.rb2.Text == Aplikacia.jazyk.VratVetu(2502))))
+			else if (this.rb2.Checked && this.rb2.Text != Aplikacia.jazyk.VratVetu(2502))
 			{
-				num = 1;
+				vybrany = 1;
 			}
-			else if ((!this.rb3.Checked ? false : !(this.rb3.Text == Aplikacia.jazyk.VratVetu(2502))))
+			else if (this.rb3.Checked && this.rb3.Text != Aplikacia.jazyk.VratVetu(2502))
 			{
-				num = 2;
+				vybrany = 2;
 			}
-			else if ((!this.rb4.Checked ? false : !(this.rb4.Text == Aplikacia.jazyk.VratVetu(2502))))
+			else if (this.rb4.Checked && this.rb4.Text != Aplikacia.jazyk.VratVetu(2502))
 			{
-				num = 3;
+				vybrany = 3;
 			}
-			else if ((!this.rb5.Checked ? false : !(this.rb5.Text == Aplikacia.jazyk.VratVetu(2502))))
+			else if (this.rb5.Checked && this.rb5.Text != Aplikacia.jazyk.VratVetu(2502))
 			{
-				num = 4;
+				vybrany = 4;
 			}
-			this.PodpisZamestnanca(num);
+			this.PodpisZamestnanca(vybrany);
 			base.Close();
 		}
 
@@ -498,17 +498,17 @@ namespace WRM
 		/// </summary>
 		private void NastavNiktoTlacitko()
 		{
-			Stajna stajnaPodlaPodmienky1 = Informacie.VratStajnuPodlaPodmienky1(this.stajna_id);
-			Zazemie zazemiePodlaPodmienky = Informacie.VratZazemiePodlaPodmienky(stajnaPodlaPodmienky1.zazemie);
-			if ((zazemiePodlaPodmienky.budovy == 0 ? false : this.pom.Count != 0))
+			Stajna stajna = Informacie.VratStajnuPodlaPodmienky1(this.stajna_id);
+			Zazemie zazemie = Informacie.VratZazemiePodlaPodmienky(stajna.zazemie);
+			if (zazemie.budovy != 0 && this.pom.Count != 0)
 			{
-				if ((zazemiePodlaPodmienky.budovy == 1 ? false : this.pom.Count != 1))
+				if (zazemie.budovy != 1 && this.pom.Count != 1)
 				{
-					if ((zazemiePodlaPodmienky.budovy == 2 ? false : this.pom.Count != 2))
+					if (zazemie.budovy != 2 && this.pom.Count != 2)
 					{
-						if ((zazemiePodlaPodmienky.budovy == 3 ? false : this.pom.Count != 3))
+						if (zazemie.budovy != 3 && this.pom.Count != 3)
 						{
-							if ((zazemiePodlaPodmienky.budovy == 4 ? false : this.pom.Count != 4))
+							if (zazemie.budovy != 4 && this.pom.Count != 4)
 							{
 								this.rb6.Visible = true;
 								this.rb6.Text = Aplikacia.jazyk.VratVetu(2502);
@@ -550,37 +550,37 @@ namespace WRM
 		/// </summary>
 		private void NastavViditelnost()
 		{
-			Stajna stajnaPodlaPodmienky1 = Informacie.VratStajnuPodlaPodmienky1(this.stajna_id);
-			Zazemie zazemiePodlaPodmienky = Informacie.VratZazemiePodlaPodmienky(stajnaPodlaPodmienky1.zazemie);
-			if ((zazemiePodlaPodmienky.budovy <= 0 ? false : this.pom.Count > 0))
+			Stajna stajna = Informacie.VratStajnuPodlaPodmienky1(this.stajna_id);
+			Zazemie zazemie = Informacie.VratZazemiePodlaPodmienky(stajna.zazemie);
+			if (zazemie.budovy > 0 && this.pom.Count > 0)
 			{
 				this.rb1.Visible = true;
 				this.picStat1.Visible = true;
 				this.labVek1.Visible = true;
 				this.picKvalita1.Visible = true;
 			}
-			if ((zazemiePodlaPodmienky.budovy <= 1 ? false : this.pom.Count > 1))
+			if (zazemie.budovy > 1 && this.pom.Count > 1)
 			{
 				this.rb2.Visible = true;
 				this.picStat2.Visible = true;
 				this.labVek2.Visible = true;
 				this.picKvalita2.Visible = true;
 			}
-			if ((zazemiePodlaPodmienky.budovy <= 2 ? false : this.pom.Count > 2))
+			if (zazemie.budovy > 2 && this.pom.Count > 2)
 			{
 				this.rb3.Visible = true;
 				this.picStat3.Visible = true;
 				this.labVek3.Visible = true;
 				this.picKvalita3.Visible = true;
 			}
-			if ((zazemiePodlaPodmienky.budovy <= 3 ? false : this.pom.Count > 3))
+			if (zazemie.budovy > 3 && this.pom.Count > 3)
 			{
 				this.rb4.Visible = true;
 				this.picStat4.Visible = true;
 				this.labVek4.Visible = true;
 				this.picKvalita4.Visible = true;
 			}
-			if ((zazemiePodlaPodmienky.budovy <= 4 ? false : this.pom.Count > 4))
+			if (zazemie.budovy > 4 && this.pom.Count > 4)
 			{
 				this.rb5.Visible = true;
 				this.picStat5.Visible = true;
@@ -602,12 +602,12 @@ namespace WRM
 			Aplikacia.db.zamestnanci.Add(this.pom[index]);
 			// The series comes from the year in konstanty[0], while the contract start uses the
 			// rok passed to the form.
-			Kariera karieraPodlaPodmienky = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
-			Seria seriaPodlaPodmienky = Informacie.VratSeriuPodlaPodmienky(karieraPodlaPodmienky.seria);
+			Kariera kariera = Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok);
+			Seria seria = Informacie.VratSeriuPodlaPodmienky(kariera.seria);
 			// Pay is scaled twice: first zamestnanci_max_plat by the series quality, then that
 			// amount by the candidate's quality.
-			int percenta = (int)Vypocty.VypocitajPercenta(20, seriaPodlaPodmienky.kvalita);
-			int num = (int)Vypocty.VypocitajHodnotuZPercent(Aplikacia.db.ekonomika[0].zamestnanci_max_plat, percenta);
+			int percenta = (int)Vypocty.VypocitajPercenta(20, seria.kvalita);
+			int plat_v_serii = (int)Vypocty.VypocitajHodnotuZPercent(Aplikacia.db.ekonomika[0].zamestnanci_max_plat, percenta);
 			Z4 z4 = new Z4();
 			z4.id = Informacie.VratMaximalneIdZ4() + 1;
 			z4.zamestnanec = this.pom[index].id;
@@ -615,7 +615,7 @@ namespace WRM
 			z4.start = this.rok;
 			z4.dlzka = 1;
 			percenta = (int)Vypocty.VypocitajPercenta(20, this.pom[index].kvalita);
-			z4.plat = (int)Vypocty.VypocitajHodnotuZPercent((double)num, percenta);
+			z4.plat = (int)Vypocty.VypocitajHodnotuZPercent(plat_v_serii, percenta);
 			Aplikacia.db.z4.Add(z4);
 			// This runs last because the lines above still read pom[index]. pom refers to the
 			// shared temp list, so the hired person also leaves the pool offered next time.
