@@ -118,16 +118,16 @@ namespace WRM
             }
 
             // vypadky uchadzacov pod zavodom
-            int num = -1;
+            int najvacsie_zdrzanie = -1;
             for (int i = 0; i < jazdec_monopost_array.Count; i++)
             {
                 // Rolls of 51 to 99 pass, so just under half the entries get an incident delay.
                 if (rnd.Next(0, 100) > 50)
                 {
                     int r = rnd.Next(0, 300000);
-                    if (r > num)
+                    if (r > najvacsie_zdrzanie)
                     {
-                        num = r;
+                        najvacsie_zdrzanie = r;
                         int jazdec_id = jazdec_monopost_array[i].jazdec;
                     }
                     Jazdec j = Informacie.VratJazdcaPodlaPodmienky(jazdec_monopost_array[i].jazdec);
