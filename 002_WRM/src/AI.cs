@@ -444,13 +444,13 @@ namespace WRM
 
                     //Rozdiel
                     foreach (MPP m in motory)
-                        m.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, (double)m.kvalita)); //Vypocita rozdiel od dnesneho kvality
+                        m.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, m.kvalita)); //Vypocita rozdiel od dnesneho kvality
 
                     foreach (MPP p in pneumatiky)
-                        p.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, (double)p.kvalita)); //Vypocita rozdiel od dnesneho kvality
+                        p.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, p.kvalita)); //Vypocita rozdiel od dnesneho kvality
 
                     foreach (MPP o in palivo)
-                        o.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, (double)o.kvalita)); //Vypocita rozdiel od dnesneho kvality
+                        o.pom = 80 - (int)Math.Abs(kvalita - Vypocty.VypocitajPercenta(20, o.kvalita)); //Vypocita rozdiel od dnesneho kvality
 
                     //Podpis motoru
                     int index = 0;
