@@ -102,7 +102,7 @@ namespace WRM.Tests
             PridajBody(moja, 100);
             // Own facilities all at level 5 leave no other team of the series above its average,
             // so the better half holds only the own team and there is no offer.
-            Zazemie zazemie = Informacie.VratZazemiePodlaPodmienky(Informacie.VratStajnuPodlaPodmienky1(moja).zazemie);
+            Zazemie zazemie = ZazemieTests.Zazemie();
             zazemie.budovy = zazemie.tunel = zazemie.okruh = zazemie.pc = 5;
             int ciel = Aplikacia.db.temp.vedenie_umiestnenie;
             string text = null, ponuky = null;

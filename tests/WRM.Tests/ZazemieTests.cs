@@ -28,7 +28,7 @@ namespace WRM.Tests
 
         static Stajna Moja() { return Informacie.VratStajnuPodlaPodmienky1(Informacie.VratKarieruPodlaPodmienky(Aplikacia.db.konstanty[0].rok).stajna); }
 
-        static Zazemie Zazemie() { return Informacie.VratZazemiePodlaPodmienky(Moja().zazemie); }
+        internal static Zazemie Zazemie() { return Informacie.VratZazemiePodlaPodmienky(Moja().zazemie); }
 
         static Financie Peniaze() { return Informacie.VratFinanciePodlaPodmienky(Moja().financie); }
 
