@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Data;
 using System.Data.OleDb;
 
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace WRM
@@ -1217,6 +1218,7 @@ namespace WRM
             {
                 FileStream file = File.Open(subor, FileMode.Open);
                 BinaryFormatter bin = new BinaryFormatter();
+                bin.Binder = new BinderUlozenejHry();
 
                 temp = (Temp)bin.Deserialize(file);
 
@@ -1263,6 +1265,24 @@ namespace WRM
                     f.SetValue(this, f.GetValue(zaloha));
                 MessageBox.Show(ex.Message, Aplikacia.meno, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+    }
+
+    /// <summary>
+    /// A saved game holds only the game's own records, their lists and arrays, strings, numbers
+    /// and pictures. Any other type in the file stops the load before an object of it is made.
+    /// </summary>
+    class BinderUlozenejHry : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type typ = Type.GetType(typeName + ", " + assemblyName);
+            Type prvok = typ != null && typ.IsArray ? typ.GetElementType() : typ;
+            if (prvok != null && prvok.IsGenericType && prvok.GetGenericTypeDefinition() == typeof(List<>))
+                prvok = prvok.GetGenericArguments()[0];
+            if (prvok == null || (prvok.Assembly != typeof(Databaza).Assembly && !prvok.IsPrimitive && prvok != typeof(string) && prvok != typeof(Bitmap)))
+                throw new SerializationException(typeName);
+            return typ;
         }
     }
 }

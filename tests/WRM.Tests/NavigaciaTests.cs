@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -140,6 +141,19 @@ namespace WRM.Tests
             Assert.Equal(maily, Aplikacia.db.novinky.Count);
             Assert.Equal(maily, Hra.Pole<DataGridView>(Aplikacia.frmMail, "dataGridView").Rows.Count);
             Assert.Equal(Aplikacia.jazyk.VratVetu(3202) + " (1x)", Hra.spravy[1]);
+        }
+
+        [Fact]
+        public void LoadRefusesAFileWithATypeThatIsNotTheGamesAndKeepsTheGame()
+        {
+            Hra.NovaHra();
+            string subor = Subor("cudzi.w07");
+            using (FileStream f = File.Create(subor)) new BinaryFormatter().Serialize(f, new Uri("http://localhost/"));
+            Temp temp = Aplikacia.db.temp;
+            Hra.PriSprave(DialogResult.OK);
+            Aplikacia.db.NahrajZoSuboru(subor);
+            Assert.Equal(new[] { "System.Uri" }, Hra.spravy);
+            Assert.Same(temp, Aplikacia.db.temp);
         }
 
         [Fact]
