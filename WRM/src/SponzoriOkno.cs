@@ -1143,7 +1143,8 @@ namespace WRM
         }
 
         /// <summary>
-        /// Row 0 is always the title sponsor slot, and other sponsors start at row 1.
+        /// Row 0 is the title sponsor slot, and other sponsors start at row 1. Only in the current
+        /// season without a title sponsor do the other sponsors start at row 0.
         /// menuItem2_Click relies on this layout when it collapses the row index.
         /// </summary>
         private void NahrajSponzorov()
@@ -1182,13 +1183,13 @@ namespace WRM
 
                 for (int i = 0; i < tzoz.Count; i++)
                 {
-                    dataGridView2.Rows.Add("", Aplikacia.jazyk.VratVetu(1913), "", defaultimage, defaultimage, "");
-                    // Row i + 1 is the row just added, because row 0 holds the title sponsor.
-                    dataGridView2.Rows[i + 1].Cells[0].Value = tzoz[i].id;
-                    dataGridView2.Rows[i + 1].Cells[2].Value = tzoz[i].meno;
-                    dataGridView2.Rows[i + 1].Cells[3].Value = Informacie.VratStatPodlaPodmienky(tzoz[i].stat).vlajka;
-                    dataGridView2.Rows[i + 1].Cells[4].Value = Vypocty.VypocitajHviezdy(20, tzoz[i].kvalita);
-                    dataGridView2.Rows[i + 1].Cells[5].Value = Informacie.VratRetazecPenazi(Vypocty.VypocitajPeniazeOdSponzora(tzoz[i].id, se.id, false));
+                    // riadok is the row just added: i + 1 after a title sponsor row, else i.
+                    int riadok = dataGridView2.Rows.Add("", Aplikacia.jazyk.VratVetu(1913), "", defaultimage, defaultimage, "");
+                    dataGridView2.Rows[riadok].Cells[0].Value = tzoz[i].id;
+                    dataGridView2.Rows[riadok].Cells[2].Value = tzoz[i].meno;
+                    dataGridView2.Rows[riadok].Cells[3].Value = Informacie.VratStatPodlaPodmienky(tzoz[i].stat).vlajka;
+                    dataGridView2.Rows[riadok].Cells[4].Value = Vypocty.VypocitajHviezdy(20, tzoz[i].kvalita);
+                    dataGridView2.Rows[riadok].Cells[5].Value = Informacie.VratRetazecPenazi(Vypocty.VypocitajPeniazeOdSponzora(tzoz[i].id, se.id, false));
                 }
             }
             else

@@ -108,6 +108,22 @@ namespace WRM.Tests
         }
 
         [Fact]
+        public void CurrentSeasonWithoutTitleSponsorListsTheOtherSponsorsFromTheFirstRow()
+        {
+            Hra.NovaHra();
+            Stajna moja = MojaStajna;
+            int rok = Aplikacia.db.konstanty[0].rok;
+            Aplikacia.db.z2.RemoveAll(z => z.stajna == moja.id && z.rok == rok && z.typ == 0);
+            Sponzor[] ostatni = Informacie.VratSponzorovPodlaPodmienky3(moja.id, rok, false).ToArray();
+            Assert.NotEmpty(ostatni);
+            Hra.Volaj(Aplikacia.frmMail, "picT6_Click", null, Klik);
+            SponzoriOkno okno = Aplikacia.frmSponzori;
+            Assert.Equal(ostatni.Length, Hra.Pole<DataGridView>(okno, "dataGridView2").Rows.Count);
+            Assert.Equal(Aplikacia.jazyk.VratVetu(1913), Bunka(okno, "dataGridView2", 0, 1));
+            Assert.Contains(Bunka(okno, "dataGridView2", 0, 2), Array.ConvertAll(ostatni, s => s.meno));
+        }
+
+        [Fact]
         public void NextSeasonShowsEmptySlotsThatOfferASearch()
         {
             SponzoriOkno okno = Sponzori();
