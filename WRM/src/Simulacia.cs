@@ -800,19 +800,21 @@ namespace WRM
                 if (Informacie.VratZ1PodlaPodmienky1(jazdec.id, Aplikacia.db.konstanty[0].rok) != null && atributy.potencial >= 10)
                 {
                     //porovnaj potenciál s náhodou
-                    if (generator.Next(0, 10) <= atributy.potencial && atributy.rychlost < 20)
+                    // Each attribute rises with chance (potencial − 9) / 10, for example 30% at
+                    // potencial 12 and always from 19 up. Attributes never go above 20.
+                    if (generator.Next(10, 20) <= atributy.potencial && atributy.rychlost < 20)
                     {
                         atributy.rychlost++;
                     }
-                    if (generator.Next(0, 10) <= atributy.potencial && atributy.predbiehanie < 20)
+                    if (generator.Next(10, 20) <= atributy.potencial && atributy.predbiehanie < 20)
                     {
                         atributy.predbiehanie++;
                     }
-                    if (generator.Next(0, 10) <= atributy.potencial && atributy.spolahlivost < 20)
+                    if (generator.Next(10, 20) <= atributy.potencial && atributy.spolahlivost < 20)
                     {
                         atributy.spolahlivost++;
                     }
-                    if (generator.Next(0, 10) <= atributy.potencial && atributy.testovanie < 20)
+                    if (generator.Next(10, 20) <= atributy.potencial && atributy.testovanie < 20)
                     {
                         atributy.testovanie++;
                     }
@@ -1376,15 +1378,16 @@ namespace WRM
                         aktualUmiestnenie--;
                     }
                     fin = Informacie.VratFinanciePodlaPodmienky(stajna.financie);
-                    // The reward is the place number times zarabok, so a larger place number earns
-                    // more. For example, place 3 with zarabok 50000 pays 150000.
-                    fin.stav = fin.stav + aktualUmiestnenie * zarabok;
+                    // The reward is zarabok times the number of teams from the last place up to
+                    // this one, so a better place earns more. For example, place 3 of 8 teams with
+                    // zarabok 50000 pays 6 × 50000 = 300000, and the last place pays 50000.
+                    fin.stav = fin.stav + (stajneAll.Count + 1 - aktualUmiestnenie) * zarabok;
 
                     //pošli mail
                     ms = new MemoryStream(Aplikacia.grafika.VratData("vedenie.png"));
 
                     Aplikacia.maily.NahrajDatabazu(@"Texty\VysledneUmiestnenie." + Aplikacia.typ_jazyka);
-                    Aplikacia.maily.GenerujMail(System.Drawing.Image.FromStream(ms), aktualUmiestnenie.ToString(), Informacie.VratRetazecPenazi(aktualUmiestnenie * zarabok));
+                    Aplikacia.maily.GenerujMail(System.Drawing.Image.FromStream(ms), aktualUmiestnenie.ToString(), Informacie.VratRetazecPenazi((stajneAll.Count + 1 - aktualUmiestnenie) * zarabok));
                 }
 
                 //pomocne pre výpocet umiestnenia

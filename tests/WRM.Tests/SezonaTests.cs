@@ -91,7 +91,29 @@ namespace WRM.Tests
             int pred = f.stav;
             Simulacia.PeniazeZaVysledneUmiestnenie();
             Seria seria = Informacie.VratSeriuPodlaPodmienky(moja.seria);
-            Assert.Equal(Aplikacia.db.ekonomika[0].umiestnenie_miesto * seria.kvalita / 20, f.stav - pred);
+            // First place of n teams earns n shares, the last place one.
+            int stajni = Informacie.VratStajnePodlaPodmienky(moja.seria).Count;
+            Assert.Equal(stajni * (Aplikacia.db.ekonomika[0].umiestnenie_miesto * seria.kvalita / 20), f.stav - pred);
+        }
+
+        [Fact]
+        public void YearlyUpdateRaisesAttributesOfContractedDriversOnlyByChance()
+        {
+            Hra.NovaHra();
+            List<Atributy> zmluvni = new List<Atributy>();
+            foreach (Jazdec j in Aplikacia.db.jazdci)
+                if (Informacie.VratZ1PodlaPodmienky1(j.id, K.rok) != null) zmluvni.Add(Informacie.VratAtributyPodlaPodmienky(j.id));
+            foreach (Atributy a in zmluvni)
+            {
+                a.potencial = 10;
+                a.rychlost = a.predbiehanie = a.spolahlivost = a.testovanie = 5;
+            }
+            Simulacia.PrepocitajAtributyAVek();
+            // At potencial 10 each attribute rises with chance 1/10 and none falls.
+            int zvysenych = 0;
+            foreach (Atributy a in zmluvni) zvysenych += a.rychlost + a.predbiehanie + a.spolahlivost + a.testovanie - 20;
+            Assert.NotEmpty(zmluvni);
+            Assert.InRange(zvysenych, 0, 4 * zmluvni.Count - 1);
         }
 
         [Fact]
