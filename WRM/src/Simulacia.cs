@@ -1381,13 +1381,14 @@ namespace WRM
                     // The reward is zarabok times the number of teams from the last place up to
                     // this one, so a better place earns more. For example, place 3 of 8 teams with
                     // zarabok 50000 pays 6 × 50000 = 300000, and the last place pays 50000.
-                    fin.stav = fin.stav + (stajneAll.Count + 1 - aktualUmiestnenie) * zarabok;
+                    int odmena = (stajneAll.Count + 1 - aktualUmiestnenie) * zarabok;
+                    fin.stav = fin.stav + odmena;
 
                     //pošli mail
                     ms = new MemoryStream(Aplikacia.grafika.VratData("vedenie.png"));
 
                     Aplikacia.maily.NahrajDatabazu(@"Texty\VysledneUmiestnenie." + Aplikacia.typ_jazyka);
-                    Aplikacia.maily.GenerujMail(System.Drawing.Image.FromStream(ms), aktualUmiestnenie.ToString(), Informacie.VratRetazecPenazi((stajneAll.Count + 1 - aktualUmiestnenie) * zarabok));
+                    Aplikacia.maily.GenerujMail(System.Drawing.Image.FromStream(ms), aktualUmiestnenie.ToString(), Informacie.VratRetazecPenazi(odmena));
                 }
 
                 //pomocne pre výpocet umiestnenia
